@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Ogolne.Logika;
-using ObiektyDanych;
 
 namespace SelroTro.Slowniki
 {

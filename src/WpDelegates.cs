@@ -1,4 +1,3 @@
-using Ogolne.Logika;
 
 /// <summary>
 /// Three inputs arrive by value; only the fourth is passed by reference, so the handler can change

@@ -1,0 +1,33 @@
+using System;
+using SelroTro.MotoDB;
+using SelroTro.ObiektyDanych;
+
+namespace SelroTro.Ogolne
+{
+    /// <summary>Program-wide settings, read from the configuration table.</summary>
+    public static class CLOgolne
+    {
+        public static string Klucz(string klucz) => Baza.Wartosc("SELECT wartosc FROM konfiguracja WHERE klucz = @p0", klucz)?.ToString();
+
+        /// <summary>Number of the default currency.</summary>
+        public static int WalutaDomyslna => Convert.ToInt32(Baza.Wartosc("SELECT nr_waluty FROM waluty WHERE domyslna = 'T'"));
+
+        /// <summary>Number of the branch the program works for.</summary>
+        public static int AktualnieWybranaFilia => Klucz("AktualnieWybranaFilia").ToInt();
+
+        public static bool KsztaltowanieCenyRabat => Klucz("KsztaltowanieCenyRabat") == "T";
+
+        public static string SciezkaRaportow => Klucz("SciezkaRaportow") ?? "";
+
+        public static int UzytkownikSprzedazyId => CLUzytkownik.Uzytkownik.NrUzytkownika;
+
+        /// <summary>The digits of the value in the base, most significant first, padded to the length.</summary>
+        public static int[] DecimalToBase(int wartosc, int podstawa, int dlugosc)
+        {
+            int[] cyfry = new int[dlugosc];
+            for (int i = dlugosc - 1; i >= 0; i--, wartosc /= podstawa)
+                cyfry[i] = wartosc % podstawa;
+            return cyfry;
+        }
+    }
+}

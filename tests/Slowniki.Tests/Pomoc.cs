@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using SelroTro.MotoDB;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SelroTro.Slowniki.Tests
+{
+    /// <summary>Each test gets a database of its own, created from the schema on first use.</summary>
+    public abstract class TestBazy : IDisposable
+    {
+        private readonly string plik = Path.Combine(Path.GetTempPath(), "slowniki-test-" + Guid.NewGuid() + ".db");
+
+        protected TestBazy()
+        {
+            Baza.Polaczenie = "Data Source=" + plik;
+            Pomoc.Komunikaty.Clear();
+        }
+
+        public virtual void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
+            File.Delete(plik);
+        }
+    }
+
+    /// <summary>Reaches the forms' own controls and handlers, and answers their modal dialogs.</summary>
+    public static class Pomoc
+    {
+        private const BindingFlags Wszystkie = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        /// <summary>Texts of the message boxes answered so far in this test.</summary>
+        public static readonly List<string> Komunikaty = new List<string>();
+
+        public static T Pole<T>(object o, string nazwa)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(nazwa, Wszystkie);
+                if (f != null)
+                    return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, nazwa);
+        }
+
+        public static object Wywolaj(object o, string metoda, params object[] argumenty)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethods(Wszystkie).FirstOrDefault(x => x.Name == metoda && x.GetParameters().Length == argumenty.Length);
+                if (m != null)
+                    return m.Invoke(o, argumenty);
+            }
+            throw new MissingMethodException(o.GetType().Name, metoda);
+        }
+
+        /// <summary>Clicks a form's button or tool-strip button held in the named field.</summary>
+        public static void Kliknij(object o, string pole)
+        {
+            object c = Pole<object>(o, pole);
+            if (c is ToolStripItem ti)
+                ti.PerformClick();
+            else
+                ((Button)c).PerformClick();
+        }
+
+        /// <summary>The next form of type T to be shown gets the action, run inside its modal loop.</summary>
+        public static void Odpowiedz<T>(Action<T> akcja) where T : Form
+        {
+            Czekaj(f => f is T, f => akcja((T)f));
+        }
+
+        /// <summary>The next message box is answered with the result, and its text is kept in Komunikaty.</summary>
+        public static void OdpowiedzKomunikat(DialogResult wynik)
+        {
+            Czekaj(f => f.GetType().Name == "MessageBoxForm", f =>
+            {
+                Komunikaty.Add(Pole<string>(f, "msgbox_text"));
+                f.DialogResult = wynik;
+            });
+        }
+
+        private static void Czekaj(Func<Form, bool> ktory, Action<Form> akcja)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            DateTime koniec = DateTime.Now.AddSeconds(20);
+            timer.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && ktory(x));
+                if (f == null && DateTime.Now < koniec)
+                    return;
+                timer.Stop();
+                timer.Dispose();
+                if (f != null)
+                    akcja(f);
+            };
+            timer.Start();
+        }
+    }
+}
