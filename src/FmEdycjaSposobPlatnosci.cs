@@ -55,6 +55,7 @@ namespace SelroTro.Slowniki
                 cbOdblokGot.Checked = obj.OdblokowanyGotowka == 'T';
                 cbKorektaFA.Checked = obj.KorektaFA == 'T';
                 cbKorektaPG.Checked = obj.KorektaPG == 'T';
+                cbNatychmiast.Checked = obj.Natychmiastowy == 'T';
                 // The control keeps the default 0..100 range, and NumericUpDown throws
                 // ArgumentOutOfRangeException for a stored value outside it.
                 edOdroczenie.Value = obj.Odroczenie;

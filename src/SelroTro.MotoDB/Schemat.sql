@@ -18,3 +18,14 @@ INSERT INTO waluty (nr_waluty, symbol, panstwo, aktywna, domyslna) VALUES (1, 'P
 -- code reads) and the rotation levels of articles.
 CREATE TABLE kontrahenci (kontr_id INTEGER PRIMARY KEY, skrot TEXT NOT NULL DEFAULT '', trasa_kod TEXT NOT NULL DEFAULT '');
 CREATE TABLE rotacje (nr_rotacji INTEGER PRIMARY KEY, nazwa TEXT NOT NULL);
+
+-- #3 units of measure, VAT rates, payment methods
+CREATE TABLE jednostki_miary (nr_jm INTEGER PRIMARY KEY, nazwa TEXT NOT NULL UNIQUE,
+  domyslna TEXT NOT NULL DEFAULT 'N', aktywna TEXT NOT NULL DEFAULT 'T');
+CREATE TABLE stawki_vat (nr_stawki_vat INTEGER PRIMARY KEY, oznaczenie TEXT NOT NULL UNIQUE, procent_vat INTEGER NOT NULL,
+  aktywna TEXT NOT NULL DEFAULT 'T', domyslna TEXT NOT NULL DEFAULT 'N', fisk_char TEXT NOT NULL DEFAULT '', fisk_int TEXT NOT NULL DEFAULT '');
+CREATE TABLE sposoby_platnosci (nr_sposobu_platnosci INTEGER PRIMARY KEY, nazwa TEXT NOT NULL,
+  gotowka TEXT NOT NULL DEFAULT 'N', karta_platnicza TEXT NOT NULL DEFAULT 'N', aktualizacja_kasy TEXT NOT NULL DEFAULT 'N',
+  faktura TEXT NOT NULL DEFAULT 'N', paragon TEXT NOT NULL DEFAULT 'N', korekta_fa TEXT NOT NULL DEFAULT 'N',
+  korekta_pg TEXT NOT NULL DEFAULT 'N', odblokowany_gotowka TEXT NOT NULL DEFAULT 'N', zadluzajacy TEXT NOT NULL DEFAULT 'N',
+  odroczenie INTEGER NOT NULL DEFAULT 0, rozliczenia TEXT NOT NULL DEFAULT 'D', natychmiastowy TEXT NOT NULL DEFAULT 'N');
