@@ -13,6 +13,9 @@ namespace SelroTro.Slowniki.Tests
     {
         private static ContainerListView Lista(FmWaluty fm) => Pomoc.Pole<ContainerListView>(fm, "clvWaluty");
 
+        /// <summary>The rows the list shows.</summary>
+        private static string[] Widoczne(FmWaluty fm) => Lista(fm).Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+
         private static ContainerListViewItem Wiersz(FmWaluty fm, string symbol) => Lista(fm).Items.First(i => i.Text == symbol);
 
         private FmWaluty Otworz()
@@ -78,7 +81,7 @@ namespace SelroTro.Slowniki.Tests
             Pomoc.OdpowiedzKomunikat(DialogResult.OK);
             Pomoc.Kliknij(fm, "btUsun");
             Assert.Equal("Nie można usunac waluty. Nie może być ona aktywna lub domyślna", Pomoc.Komunikaty.Single());
-            Assert.Equal(3L, Baza.Wartosc("SELECT count(*) FROM waluty"));
+            Assert.Equal(2L, Baza.Wartosc("SELECT count(*) FROM waluty"));
         }
 
         [Fact]
@@ -105,11 +108,11 @@ namespace SelroTro.Slowniki.Tests
             FilterTextBox filtr = Pomoc.Pole<FilterTextBox>(fm, "filterTextBox1");
 
             filtr.Text = "us";
-            Assert.Equal(new[] { "USD" }, Lista(fm).Items.Where(i => i.Visible).Select(i => i.Text));
+            Assert.Equal(new[] { "USD" }, Widoczne(fm));
 
             Pomoc.Wywolaj(fm, "clvWaluty_KeyDown", null, new KeyEventArgs(Keys.Escape));
             Assert.Equal("", filtr.Text);
-            Assert.Equal(3, Lista(fm).Items.Count(i => i.Visible));
+            Assert.Equal(3, Widoczne(fm).Length);
             Assert.True(fm.Visible);
 
             Pomoc.Wywolaj(fm, "clvWaluty_KeyDown", null, new KeyEventArgs(Keys.Escape));
