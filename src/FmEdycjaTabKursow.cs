@@ -2,7 +2,6 @@ using SelroTro.ObiektyDanych;
 using System;
 using System.Windows.Forms;
 using SelroTro.Ogolne;
-using ZWLib.Ogolne;
 
 namespace SelroTro.Slowniki
 {

@@ -59,10 +59,8 @@ namespace SelroTro.Slowniki
         private void FmTabelaKursow_Load(object sender, EventArgs e)
         {
             WypelnijCombo();
-            WczytajDane();
-            // Rodzaj is set only after the first load. WczytajDane works out its own kind from the
-            // selected tab.
             Rodzaj = 'K';
+            WczytajDane();
         }
 
         private void PrzypiszTekstydoKontrolek()
@@ -167,6 +165,7 @@ namespace SelroTro.Slowniki
             
             // Adding a table is blocked while a current central-bank table exists.
             btDodajTab.Enabled = !TabNBPzDnia;
+            cBWalutaDomyslnaNBP_SelectedValueChanged(null, null);
         }
 
         private void DopiszKursyWalut(ContainerListView clv, int nrWaluty)

@@ -18,3 +18,10 @@ INSERT INTO waluty (nr_waluty, symbol, panstwo, aktywna, domyslna) VALUES (1, 'P
 -- code reads) and the rotation levels of articles.
 CREATE TABLE kontrahenci (kontr_id INTEGER PRIMARY KEY, skrot TEXT NOT NULL DEFAULT '', trasa_kod TEXT NOT NULL DEFAULT '');
 CREATE TABLE rotacje (nr_rotacji INTEGER PRIMARY KEY, nazwa TEXT NOT NULL);
+
+-- #4 exchange-rate tables
+-- Rate tables of the kinds 'K' (NBP), 'B' (export) and 'P' (retail), and their rates per currency.
+CREATE TABLE tabele_kursow (id_tabeli INTEGER PRIMARY KEY, numer TEXT NOT NULL, rodzaj TEXT NOT NULL,
+  data_obowiazywania DATE NOT NULL, data_publikacji DATE NOT NULL, UNIQUE (rodzaj, numer));
+CREATE TABLE kursy_walut (id_tabeli INTEGER NOT NULL, nr_waluty INTEGER NOT NULL, kurs NUMERIC NOT NULL,
+  PRIMARY KEY (id_tabeli, nr_waluty));
