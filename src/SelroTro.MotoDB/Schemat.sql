@@ -29,3 +29,9 @@ CREATE TABLE sposoby_platnosci (nr_sposobu_platnosci INTEGER PRIMARY KEY, nazwa 
   faktura TEXT NOT NULL DEFAULT 'N', paragon TEXT NOT NULL DEFAULT 'N', korekta_fa TEXT NOT NULL DEFAULT 'N',
   korekta_pg TEXT NOT NULL DEFAULT 'N', odblokowany_gotowka TEXT NOT NULL DEFAULT 'N', zadluzajacy TEXT NOT NULL DEFAULT 'N',
   odroczenie INTEGER NOT NULL DEFAULT 0, rozliczenia TEXT NOT NULL DEFAULT 'D', natychmiastowy TEXT NOT NULL DEFAULT 'N');
+-- #4 exchange-rate tables
+-- Rate tables of the kinds 'K' (NBP), 'B' (export) and 'P' (retail), and their rates per currency.
+CREATE TABLE tabele_kursow (id_tabeli INTEGER PRIMARY KEY, numer TEXT NOT NULL, rodzaj TEXT NOT NULL,
+  data_obowiazywania DATE NOT NULL, data_publikacji DATE NOT NULL, UNIQUE (rodzaj, numer));
+CREATE TABLE kursy_walut (id_tabeli INTEGER NOT NULL, nr_waluty INTEGER NOT NULL, kurs NUMERIC NOT NULL,
+  PRIMARY KEY (id_tabeli, nr_waluty));
