@@ -18,3 +18,22 @@ INSERT INTO waluty (nr_waluty, symbol, panstwo, aktywna, domyslna) VALUES (1, 'P
 -- code reads) and the rotation levels of articles.
 CREATE TABLE kontrahenci (kontr_id INTEGER PRIMARY KEY, skrot TEXT NOT NULL DEFAULT '', trasa_kod TEXT NOT NULL DEFAULT '');
 CREATE TABLE rotacje (nr_rotacji INTEGER PRIMARY KEY, nazwa TEXT NOT NULL);
+
+-- #9 discount groups: the groups with their sub-groups and the price intervals of each sub-group and
+-- rotation (the tree of price shaping), the discount profiles (marker K customer, D retail), the plain
+-- value of each group in each profile, and the tree positions with their value in each profile.
+CREATE TABLE grupy_rabatowe (nr_grupy_rabatowej INTEGER PRIMARY KEY, nazwa TEXT NOT NULL UNIQUE, czy_nowa TEXT NOT NULL DEFAULT 'N');
+CREATE TABLE podgrupy_rabatowe (nr_podgrupy INTEGER PRIMARY KEY, nr_grupy_rabatowej INTEGER NOT NULL, nazwa TEXT NOT NULL,
+  czy_nowa TEXT NOT NULL DEFAULT 'N', UNIQUE (nr_grupy_rabatowej, nazwa));
+CREATE TABLE przedzialy_cenowe (nr_przedzialu INTEGER PRIMARY KEY, nr_podgrupy INTEGER NOT NULL, nr_rotacji INTEGER NOT NULL,
+  cena_od REAL NOT NULL, cena_do REAL NOT NULL);
+CREATE TABLE profile_rabatowe (nr_profilu INTEGER PRIMARY KEY, nazwa TEXT NOT NULL UNIQUE, znacznik TEXT NOT NULL DEFAULT 'K');
+CREATE TABLE grupy_rabatowe_profile (nr_grupy_rabatowej INTEGER NOT NULL, nr_profilu INTEGER NOT NULL, wartosc REAL,
+  PRIMARY KEY (nr_grupy_rabatowej, nr_profilu));
+CREATE TABLE pozycje_rabatowe (nr_grupy_rabatowej INTEGER NOT NULL, nr_podgrupy INTEGER NOT NULL, nr_rotacji INTEGER NOT NULL,
+  nr_przedzialu INTEGER NOT NULL, min_marza REAL NOT NULL DEFAULT 0, wartosc_domyslna REAL NOT NULL DEFAULT 0,
+  czy_nowa TEXT NOT NULL DEFAULT 'N', PRIMARY KEY (nr_grupy_rabatowej, nr_podgrupy, nr_rotacji, nr_przedzialu));
+CREATE TABLE pozycje_rabatowe_wartosci (nr_grupy_rabatowej INTEGER NOT NULL, nr_podgrupy INTEGER NOT NULL, nr_rotacji INTEGER NOT NULL,
+  nr_przedzialu INTEGER NOT NULL, nr_profilu INTEGER NOT NULL, wartosc REAL NOT NULL,
+  PRIMARY KEY (nr_grupy_rabatowej, nr_podgrupy, nr_rotacji, nr_przedzialu, nr_profilu));
+INSERT INTO konfiguracja (klucz, wartosc) VALUES ('KsztaltowanieCenyRabat', 'T'), ('MarzaNarzut', '0');

@@ -19,6 +19,13 @@ namespace SelroTro.Ogolne
 
         public static string SciezkaRaportow => Klucz("SciezkaRaportow") ?? "";
 
+        /// <summary>Whether the set margin/markup column shows a margin or a markup; kept under the key "MarzaNarzut".</summary>
+        public static MarzaNarzut MarzaNarzut
+        {
+            get { return (MarzaNarzut)Klucz("MarzaNarzut").ToInt(); }
+            set { CLConfig.ZapiszKlucz("MarzaNarzut", ((int)value).ToString()); }
+        }
+
         public static int UzytkownikSprzedazyId => CLUzytkownik.Uzytkownik.NrUzytkownika;
 
         /// <summary>The digits of the value in the base, most significant first, padded to the length.</summary>

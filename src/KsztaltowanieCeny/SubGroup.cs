@@ -1,0 +1,7 @@
+namespace KsztaltowanieCeny.Logic.Models
+{
+    /// <summary>A sub-group of a discount group.</summary>
+    public class SubGroup : TreeNode
+    {
+    }
+}
