@@ -22,10 +22,6 @@ namespace SelroTro.Slowniki
 
             Text = Teksty.ZwrocTekst(306);
             btZamknij.Text = Teksty.ZwrocTekst(109);
-            btDodajGrupe.Text = Resources.Title_AddDiscountGroup;
-            btZmienGrupe.Text = Resources.Title_EditDiscountGroup;
-            btDodajProfil.Text = Resources.Title_AddDiscountProfile;
-            btZmienProfil.Text = Resources.Title_EditDiscountProfile;
 
             Wczytaj();
         }
@@ -73,7 +69,7 @@ namespace SelroTro.Slowniki
         {
             using (FmEdycjaNazwy fm = new FmEdycjaNazwy(tytul, opis, nazwa))
             {
-                if (fm.ShowDialog(this) != DialogResult.OK)
+                if (fm.ShowDialog() != DialogResult.OK)
                     return false;
                 if (zapisz(fm.Nazwa))
                     return true;

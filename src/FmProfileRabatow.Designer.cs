@@ -84,7 +84,7 @@ namespace SelroTro.Slowniki
             this.lbZnacznik.Name = "lbZnacznik";
             this.lbZnacznik.Size = new System.Drawing.Size(94, 13);
             this.lbZnacznik.TabIndex = 3;
-            this.lbZnacznik.Text = "K kontrahent, D detal";
+            this.lbZnacznik.Text = "Znacznik (K/D):";
             // 
             // cbZnacznik
             // 

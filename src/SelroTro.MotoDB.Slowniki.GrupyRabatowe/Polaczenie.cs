@@ -16,8 +16,8 @@ namespace SelroTro.MotoDB.Slowniki.GrupyRabatowe
         {
             DataTable dt = new DataTable();
             using (SqliteCommand cmd = Baza.Polecenie(con, sql))
-            using (SqliteDataReader dr = cmd.ExecuteReader())
-                dt.Load(dr);
+            using (SqliteDataAdapter da = new SqliteDataAdapter(cmd))
+                da.Fill(dt);
             return dt;
         }
     }

@@ -26,14 +26,14 @@ CREATE TABLE grupy_rabatowe (nr_grupy_rabatowej INTEGER PRIMARY KEY, nazwa TEXT 
 CREATE TABLE podgrupy_rabatowe (nr_podgrupy INTEGER PRIMARY KEY, nr_grupy_rabatowej INTEGER NOT NULL, nazwa TEXT NOT NULL,
   czy_nowa TEXT NOT NULL DEFAULT 'N', UNIQUE (nr_grupy_rabatowej, nazwa));
 CREATE TABLE przedzialy_cenowe (nr_przedzialu INTEGER PRIMARY KEY, nr_podgrupy INTEGER NOT NULL, nr_rotacji INTEGER NOT NULL,
-  cena_od REAL NOT NULL, cena_do REAL NOT NULL);
+  cena_od DOUBLE NOT NULL, cena_do DOUBLE NOT NULL);
 CREATE TABLE profile_rabatowe (nr_profilu INTEGER PRIMARY KEY, nazwa TEXT NOT NULL UNIQUE, znacznik TEXT NOT NULL DEFAULT 'K');
-CREATE TABLE grupy_rabatowe_profile (nr_grupy_rabatowej INTEGER NOT NULL, nr_profilu INTEGER NOT NULL, wartosc REAL,
+CREATE TABLE grupy_rabatowe_profile (nr_grupy_rabatowej INTEGER NOT NULL, nr_profilu INTEGER NOT NULL, wartosc DOUBLE,
   PRIMARY KEY (nr_grupy_rabatowej, nr_profilu));
 CREATE TABLE pozycje_rabatowe (nr_grupy_rabatowej INTEGER NOT NULL, nr_podgrupy INTEGER NOT NULL, nr_rotacji INTEGER NOT NULL,
-  nr_przedzialu INTEGER NOT NULL, min_marza REAL NOT NULL DEFAULT 0, wartosc_domyslna REAL NOT NULL DEFAULT 0,
+  nr_przedzialu INTEGER NOT NULL, min_marza DOUBLE NOT NULL DEFAULT 0, wartosc_domyslna DOUBLE NOT NULL DEFAULT 0,
   czy_nowa TEXT NOT NULL DEFAULT 'N', PRIMARY KEY (nr_grupy_rabatowej, nr_podgrupy, nr_rotacji, nr_przedzialu));
 CREATE TABLE pozycje_rabatowe_wartosci (nr_grupy_rabatowej INTEGER NOT NULL, nr_podgrupy INTEGER NOT NULL, nr_rotacji INTEGER NOT NULL,
-  nr_przedzialu INTEGER NOT NULL, nr_profilu INTEGER NOT NULL, wartosc REAL NOT NULL,
+  nr_przedzialu INTEGER NOT NULL, nr_profilu INTEGER NOT NULL, wartosc DOUBLE NOT NULL,
   PRIMARY KEY (nr_grupy_rabatowej, nr_podgrupy, nr_rotacji, nr_przedzialu, nr_profilu));
 INSERT INTO konfiguracja (klucz, wartosc) VALUES ('KsztaltowanieCenyRabat', 'T'), ('MarzaNarzut', '0');

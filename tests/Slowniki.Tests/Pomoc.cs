@@ -86,6 +86,21 @@ namespace SelroTro.Slowniki.Tests
             });
         }
 
+        /// <summary>
+        /// The next file dialog gets the file name typed in and is confirmed; potem runs first,
+        /// to answer the dialog that follows it.
+        /// </summary>
+        public static void OdpowiedzPlik(string plik, Action potem = null)
+        {
+            Czekaj(f => f.GetType().Name == "DialogForm" && Pole<object>(f, "owner") is FileDialog, f =>
+            {
+                FileDialog d = (FileDialog)Pole<object>(f, "owner");
+                potem?.Invoke();
+                Pole<ComboBox>(d, "fileNameComboBox").Text = plik;
+                Pole<Button>(d, "openSaveButton").PerformClick();
+            });
+        }
+
         private static void Czekaj(Func<Form, bool> ktory, Action<Form> akcja)
         {
             Timer timer = new Timer { Interval = 50 };
