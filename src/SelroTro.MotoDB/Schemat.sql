@@ -18,3 +18,16 @@ INSERT INTO waluty (nr_waluty, symbol, panstwo, aktywna, domyslna) VALUES (1, 'P
 -- code reads) and the rotation levels of articles.
 CREATE TABLE kontrahenci (kontr_id INTEGER PRIMARY KEY, skrot TEXT NOT NULL DEFAULT '', trasa_kod TEXT NOT NULL DEFAULT '');
 CREATE TABLE rotacje (nr_rotacji INTEGER PRIMARY KEY, nazwa TEXT NOT NULL);
+
+-- #5 Trasy i dostawy
+-- Routes, deliveries (days as a bit mask, Monday 1 to Saturday 32), the customers' delivery links
+-- (customer, delivery, route, days) and the route-and-delivery templates.
+CREATE TABLE trasy (tr_id INTEGER PRIMARY KEY, symbol TEXT NOT NULL UNIQUE, nazwa TEXT NOT NULL DEFAULT '',
+  opis TEXT NOT NULL DEFAULT '', priorytet TEXT NOT NULL DEFAULT '', przewoznik TEXT NOT NULL DEFAULT '',
+  koszt_transportu TEXT NOT NULL DEFAULT 'N');
+CREATE TABLE dostawy (dost_id INTEGER PRIMARY KEY, nazwa TEXT NOT NULL UNIQUE, godzina TEXT NOT NULL DEFAULT '',
+  dzien INTEGER NOT NULL DEFAULT 0, opis TEXT NOT NULL DEFAULT '', rodzaj TEXT NOT NULL DEFAULT 'W', symbol TEXT NOT NULL DEFAULT 'D');
+CREATE TABLE kontrahenci_dostawy (kontr_id INTEGER NOT NULL, dost_id INTEGER NOT NULL, tr_id INTEGER NOT NULL,
+  dzien INTEGER NOT NULL DEFAULT 0, PRIMARY KEY (kontr_id, dost_id, tr_id));
+CREATE TABLE szablony_tras_dostaw (szablon_id INTEGER PRIMARY KEY, nazwa TEXT NOT NULL UNIQUE CHECK (nazwa <> ''), tr_id INTEGER NOT NULL,
+  dost_id INTEGER NOT NULL, dzien INTEGER NOT NULL DEFAULT 0);
