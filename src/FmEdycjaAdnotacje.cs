@@ -49,6 +49,11 @@ namespace SelroTro.Slowniki
         WypelnijPoladoEdycji();
       }
 
+      // Attached only after the fields are filled, so loading a customer-bound note does not open
+      // the customer picker.
+      cbDlaWaluty.CheckedChanged += cbDlaWaluty_CheckedChanged;
+      cbKontrahent.CheckedChanged += cbKontrahent_CheckedChanged;
+
       // Runs after the fields are filled, so the disabled invoice checkboxes keep the values they
       // were loaded with.
       SetSplitPaymentActivityAndValue(_adn);
@@ -244,8 +249,12 @@ namespace SelroTro.Slowniki
       else //to oznacza ze uzytkownik odchaczyl checkbox gdzie chcial okreslic adnotacje dla kontrahenta
       {
         edKontrahent.Text = "";
-        adnotacja.KontrSkrot = "";
-        adnotacja.KontrId = 0;
+        wybrany_kontr_id = 0;
+        if (adnotacja != null)
+        {
+          adnotacja.KontrSkrot = "";
+          adnotacja.KontrId = 0;
+        }
       }
     }
 

@@ -203,7 +203,7 @@ namespace SelroTro.Slowniki
         private int UsunNaGorze(int ile)
         {
             this.lvPna.BeginUpdate();
-            for (int i = 0; i <= ile; i++)
+            for (int i = 0; i < ile; i++)
             {
                 this.lvPna.Items.Remove(this.lvPna.Items[0]);
             }
@@ -215,7 +215,7 @@ namespace SelroTro.Slowniki
         private int UsunNaDole(int ile)
         {
             this.lvPna.BeginUpdate();
-            for (int i = 0; i <= ile; i++)
+            for (int i = 0; i < ile; i++)
             {
                 this.lvPna.Items.Remove(this.lvPna.Items[this.lvPna.Items.Count - 1]);
             }
