@@ -65,3 +65,26 @@ CREATE TABLE kontrahenci_dostawy (kontr_id INTEGER NOT NULL, dost_id INTEGER NOT
   dzien INTEGER NOT NULL DEFAULT 0, PRIMARY KEY (kontr_id, dost_id, tr_id));
 CREATE TABLE szablony_tras_dostaw (szablon_id INTEGER PRIMARY KEY, nazwa TEXT NOT NULL UNIQUE CHECK (nazwa <> ''), tr_id INTEGER NOT NULL,
   dost_id INTEGER NOT NULL, dzien INTEGER NOT NULL DEFAULT 0);
+-- #7 Document notes, postal codes (PNA) and WZ priorities
+-- Notes that documents may carry; flags are 'T'/'N', nr_waluty 0 and kontr_id 0 mean any currency and
+-- any customer. The two split-payment notes are the program's own (systemowa 'T'): the editor knows them
+-- by these exact names, and nothing else creates them.
+CREATE TABLE S_ADNOTACJA (adn_id INTEGER PRIMARY KEY, aktywna TEXT NOT NULL DEFAULT 'T', nazwa TEXT NOT NULL UNIQUE,
+  tekst TEXT NOT NULL DEFAULT '', domyslnie_do_faktury TEXT NOT NULL DEFAULT 'N', domyslnie_do_WZ TEXT NOT NULL DEFAULT 'N',
+  domyslnie_do_Eksportowej TEXT NOT NULL DEFAULT 'N', domyslnie_do_proformy TEXT NOT NULL DEFAULT 'N',
+  nr_waluty INTEGER NOT NULL DEFAULT 0, systemowa TEXT NOT NULL DEFAULT 'N', kontr_id INTEGER NOT NULL DEFAULT 0,
+  przedprocesowe_wezwanie TEXT NOT NULL DEFAULT 'N', przypomnienie_o_zadluzeniu TEXT NOT NULL DEFAULT 'N',
+  domyslnie_do_taxfree TEXT NOT NULL DEFAULT 'N', split_payment_wartosc NUMERIC NOT NULL DEFAULT 0,
+  split_payment_waluta TEXT NOT NULL DEFAULT 'N', split_payment_pln TEXT NOT NULL DEFAULT 'N');
+INSERT INTO S_ADNOTACJA (nazwa, tekst, domyslnie_do_faktury, domyslnie_do_proformy, systemowa, split_payment_wartosc, split_payment_pln)
+  VALUES ('Mechanizm podzielonej płatności', 'Mechanizm podzielonej płatności', 'T', 'T', 'T', 15000, 'T');
+INSERT INTO S_ADNOTACJA (nazwa, tekst, domyslnie_do_Eksportowej, systemowa, split_payment_waluta)
+  VALUES ('Mechanizm podzielonej płatności eksport', 'Mechanizm podzielonej płatności (split payment)', 'T', 'T', 'T');
+-- Postal codes; import 'T' marks the codes of the official list, which the user cannot edit or delete.
+CREATE TABLE pna (pna_id INTEGER PRIMARY KEY, pna TEXT NOT NULL CHECK (pna <> ''), miejscowosc TEXT NOT NULL DEFAULT '',
+  gmina TEXT NOT NULL DEFAULT '', powiat TEXT NOT NULL DEFAULT '', wojewodztwo TEXT NOT NULL DEFAULT '',
+  import TEXT NOT NULL DEFAULT 'N');
+-- Priority levels of a customer's WZ documents, in the order kolejnosc (from 0); a customer points at one.
+CREATE TABLE priorytety_wz (priorytet_id INTEGER PRIMARY KEY, nazwa TEXT NOT NULL, opis TEXT NOT NULL DEFAULT '',
+  kolejnosc INTEGER NOT NULL DEFAULT 0);
+ALTER TABLE kontrahenci ADD COLUMN priorytet_wz_id INTEGER REFERENCES priorytety_wz (priorytet_id);
