@@ -10,8 +10,10 @@ namespace SelroTro.Komponenty.TreeList
     /// <summary>
     /// A list of items in columns, optionally a tree (items with child items), with a filter
     /// box, sorting by column type and paging events. The items are kept here; a WinForms
-    /// ListView (Details view, full-row selection of one row) shows them and is rebuilt from them
-    /// after every change, or once at EndUpdate.
+    /// ListView (Details view, full-row selection of one row) shows them. Its rows are rebuilt
+    /// from the items at EndUpdate and after a change outside BeginUpdate/EndUpdate; an added
+    /// item or a changed cell only adds or redraws its own row. Until the ListView has a window
+    /// handle the rows are built once, when it gets one.
     /// </summary>
     public class ContainerListView : UserControl
     {
@@ -31,6 +33,10 @@ namespace SelroTro.Komponenty.TreeList
         private bool treeShown;
         private bool markerClicked;
         private bool restorePending;
+        private bool layoutSuspended;
+        private bool ensureVisiblePending;
+        private ContainerListViewItem keyItem;
+        private bool keyItemSet;
 
         private FilterTextBox filterTextBox;
         private int columnFilter = -1;
@@ -63,11 +69,13 @@ namespace SelroTro.Komponenty.TreeList
             view.ItemChecked += View_ItemChecked;
             view.ColumnClick += View_ColumnClick;
             view.ColumnWidthChanged += View_ColumnWidthChanged;
+            view.PreviewKeyDown += View_PreviewKeyDown;
             view.KeyDown += View_KeyDown;
             view.KeyPress += View_KeyPress;
             view.MouseDown += View_MouseDown;
             view.DoubleClick += View_DoubleClick;
             view.MouseDoubleClick += View_MouseDoubleClick;
+            view.HandleCreated += View_HandleCreated;
             Controls.Add(view);
         }
 
@@ -420,19 +428,21 @@ namespace SelroTro.Komponenty.TreeList
         /// </summary>
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            if (Stronicowanie && SelectedItem != null && shownItems.Count > 0)
+            ContainerListViewItem current = keyItemSet ? keyItem : SelectedItem;
+            keyItemSet = false;
+            if (Stronicowanie && current != null && shownItems.Count > 0)
             {
                 bool down = e.KeyCode == Keys.Down || e.KeyCode == Keys.Next;
                 bool up = e.KeyCode == Keys.Up || e.KeyCode == Keys.Prior;
-                if ((down && SelectedItem == shownItems[shownItems.Count - 1]) || (up && SelectedItem == shownItems[0]))
+                if ((down && current == shownItems[shownItems.Count - 1]) || (up && current == shownItems[0]))
                 {
                     OnZmianaStrony(new StronaEventArgs(e.KeyCode));
                 }
             }
-            if (treeShown && SelectedItem != null && SelectedItem.Items.Count > 0
-                && ((e.KeyCode == Keys.Right && !SelectedItem.Expanded) || (e.KeyCode == Keys.Left && SelectedItem.Expanded)))
+            if (treeShown && current != null && current.Items.Count > 0
+                && ((e.KeyCode == Keys.Right && !current.Expanded) || (e.KeyCode == Keys.Left && current.Expanded)))
             {
-                Toggle(SelectedItem);
+                Toggle(current);
                 e.Handled = true;
             }
             base.OnKeyDown(e);
@@ -482,7 +492,12 @@ namespace SelroTro.Komponenty.TreeList
 
         internal void StructureChanged()
         {
-            if (updateCount > 0)
+            if (SelectedItem != null && SelectedItem.ListView != this)
+            {
+                // The selected item was removed.
+                SelectedItem = null;
+            }
+            if (updateCount > 0 || !view.IsHandleCreated)
             {
                 viewStale = true;
             }
@@ -494,18 +509,26 @@ namespace SelroTro.Komponenty.TreeList
 
         /// <summary>
         /// An item was added at the end of a collection: a plain new row at the end of the list
-        /// is appended without rebuilding it.
+        /// is appended without rebuilding the others; otherwise the rows are rebuilt (once, when
+        /// the changes made together are done).
         /// </summary>
         internal void ItemAdded(ContainerListViewItem item)
         {
-            if (updateCount > 0 || viewStale || columnsStale || item.Parent != null || item.Items.Count > 0 || FilterActive)
+            if (updateCount > 0 || !view.IsHandleCreated)
             {
-                StructureChanged();
+                viewStale = true;
+                return;
+            }
+            if (viewStale || columnsStale || item.Parent != null || item.Items.Count > 0 || FilterActive)
+            {
+                viewStale = true;
+                SuspendViewLayout();
                 return;
             }
             ListViewItem row = CreateRow(item, shownItems.Count);
             shownItems.Add(item);
             rows[item] = row;
+            SuspendViewLayout();
             rebuilding = true;
             try
             {
@@ -519,23 +542,26 @@ namespace SelroTro.Komponenty.TreeList
 
         /// <summary>
         /// The text, colour or check of an item changed: its row is redrawn. Under a filter the
-        /// change can show or hide rows, so the list is rebuilt.
+        /// change can show or hide rows, so the rows are rebuilt (once, when the changes made
+        /// together are done).
         /// </summary>
         internal void ItemChanged(ContainerListViewItem item)
         {
-            if (updateCount > 0)
+            if (updateCount > 0 || !view.IsHandleCreated)
             {
                 viewStale = true;
                 return;
             }
             if (viewStale || FilterActive)
             {
-                Rebuild();
+                viewStale = true;
+                SuspendViewLayout();
                 return;
             }
             ListViewItem row;
             if (rows.TryGetValue(item, out row))
             {
+                SuspendViewLayout();
                 rebuilding = true;
                 try
                 {
@@ -554,7 +580,10 @@ namespace SelroTro.Komponenty.TreeList
             rebuilding = true;
             try
             {
-                view.BeginUpdate();
+                if (!layoutSuspended)
+                {
+                    view.BeginUpdate();
+                }
                 if (columnsStale)
                 {
                     columnsStale = false;
@@ -594,15 +623,79 @@ namespace SelroTro.Komponenty.TreeList
                     row.Selected = true;
                     view.FocusedItem = row;
                 }
-                view.EndUpdate();
-                if (SelectedItem != null)
+                if (layoutSuspended)
                 {
-                    rows[SelectedItem].EnsureVisible();
+                    ensureVisiblePending = SelectedItem != null;
+                }
+                else
+                {
+                    view.EndUpdate();
+                    if (SelectedItem != null)
+                    {
+                        EnsureRowVisible(rows[SelectedItem]);
+                    }
                 }
             }
             finally
             {
                 rebuilding = false;
+            }
+        }
+
+        /// <summary>
+        /// The ListView lays out all its rows again after each row added or changed; changes made
+        /// one by one outside BeginUpdate are therefore put in the ListView at once but laid out
+        /// together, when the message loop runs next.
+        /// </summary>
+        private void SuspendViewLayout()
+        {
+            if (layoutSuspended)
+            {
+                return;
+            }
+            layoutSuspended = true;
+            view.BeginUpdate();
+            view.BeginInvoke(new Action(ResumeViewLayout));
+        }
+
+        private void ResumeViewLayout()
+        {
+            layoutSuspended = false;
+            if (viewStale && updateCount == 0)
+            {
+                Rebuild();
+                return;
+            }
+            view.EndUpdate();
+            ListViewItem row;
+            if (ensureVisiblePending && SelectedItem != null && rows.TryGetValue(SelectedItem, out row))
+            {
+                EnsureRowVisible(row);
+            }
+            ensureVisiblePending = false;
+        }
+
+        private void View_HandleCreated(object sender, EventArgs e)
+        {
+            view.BeginInvoke(new Action(() =>
+            {
+                if (viewStale && updateCount == 0)
+                {
+                    Rebuild();
+                }
+            }));
+        }
+
+        private void EnsureRowVisible(ListViewItem row)
+        {
+            try
+            {
+                row.EnsureVisible();
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+                // Mono's ListView fails to scroll while it is smaller than a row; nothing to
+                // scroll then.
             }
         }
 
@@ -775,9 +868,13 @@ namespace SelroTro.Komponenty.TreeList
                 {
                     row.Selected = true;
                     view.FocusedItem = row;
-                    if (ensureVisible)
+                    if (ensureVisible && layoutSuspended)
                     {
-                        row.EnsureVisible();
+                        ensureVisiblePending = true;
+                    }
+                    else if (ensureVisible)
+                    {
+                        EnsureRowVisible(row);
                     }
                 }
                 else
@@ -850,6 +947,15 @@ namespace SelroTro.Komponenty.TreeList
             {
                 shownColumns[e.ColumnIndex].SetWidthFromView(view.Columns[e.ColumnIndex].Width);
             }
+        }
+
+        /// <summary>
+        /// Keeps the row a key is pressed on: Mono's ListView moves the selection before KeyDown.
+        /// </summary>
+        private void View_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+        {
+            keyItem = SelectedItem;
+            keyItemSet = true;
         }
 
         private void View_KeyDown(object sender, KeyEventArgs e)
