@@ -18,3 +18,17 @@ INSERT INTO waluty (nr_waluty, symbol, panstwo, aktywna, domyslna) VALUES (1, 'P
 -- code reads) and the rotation levels of articles.
 CREATE TABLE kontrahenci (kontr_id INTEGER PRIMARY KEY, skrot TEXT NOT NULL DEFAULT '', trasa_kod TEXT NOT NULL DEFAULT '');
 CREATE TABLE rotacje (nr_rotacji INTEGER PRIMARY KEY, nazwa TEXT NOT NULL);
+
+-- #10 Warehouses with zero-stock locations, rotations, cash registers and GTU codes
+-- Warehouses and their locations; articles, with their data in each warehouse (the default location)
+-- and their stock on each location; cash registers, each of a branch (filie.nr_filii); GTU codes.
+CREATE TABLE magazyny (nr_magazynu INTEGER PRIMARY KEY, nazwa TEXT NOT NULL);
+CREATE TABLE lokalizacje (nr_lokalizacji INTEGER PRIMARY KEY, nr_magazynu INTEGER NOT NULL, nazwa TEXT NOT NULL);
+CREATE TABLE artykuly (nr_artykulu INTEGER PRIMARY KEY, prefiks TEXT NOT NULL, indeks TEXT NOT NULL, nazwa TEXT NOT NULL DEFAULT '',
+  UNIQUE (prefiks, indeks));
+CREATE TABLE artykuly_magazyny (nr_artykulu INTEGER NOT NULL, nr_magazynu INTEGER NOT NULL, nr_lokalizacji_domyslnej INTEGER,
+  PRIMARY KEY (nr_artykulu, nr_magazynu));
+CREATE TABLE artykuly_lokalizacje (nr_artykulu INTEGER NOT NULL, nr_lokalizacji INTEGER NOT NULL, ilosc NUMERIC NOT NULL DEFAULT 0,
+  PRIMARY KEY (nr_artykulu, nr_lokalizacji));
+CREATE TABLE kasy (nr_kasy INTEGER PRIMARY KEY, nazwa TEXT NOT NULL, nr_filii INTEGER NOT NULL CHECK (nr_filii > 0));
+CREATE TABLE kody_gtu (nr_kodu INTEGER PRIMARY KEY, kod TEXT NOT NULL UNIQUE, opis TEXT NOT NULL DEFAULT '');
