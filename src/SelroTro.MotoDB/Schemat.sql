@@ -88,3 +88,16 @@ CREATE TABLE pna (pna_id INTEGER PRIMARY KEY, pna TEXT NOT NULL CHECK (pna <> ''
 CREATE TABLE priorytety_wz (priorytet_id INTEGER PRIMARY KEY, nazwa TEXT NOT NULL, opis TEXT NOT NULL DEFAULT '',
   kolejnosc INTEGER NOT NULL DEFAULT 0);
 ALTER TABLE kontrahenci ADD COLUMN priorytet_wz_id INTEGER REFERENCES priorytety_wz (priorytet_id);
+-- #10 Warehouses with zero-stock locations, rotations, cash registers and GTU codes
+-- Warehouses and their locations; articles, with their data in each warehouse (the default location)
+-- and their stock on each location; cash registers, each of a branch (filie.nr_filii); GTU codes.
+CREATE TABLE magazyny (nr_magazynu INTEGER PRIMARY KEY, nazwa TEXT NOT NULL);
+CREATE TABLE lokalizacje (nr_lokalizacji INTEGER PRIMARY KEY, nr_magazynu INTEGER NOT NULL, nazwa TEXT NOT NULL);
+CREATE TABLE artykuly (nr_artykulu INTEGER PRIMARY KEY, prefiks TEXT NOT NULL, indeks TEXT NOT NULL, nazwa TEXT NOT NULL DEFAULT '',
+  UNIQUE (prefiks, indeks));
+CREATE TABLE artykuly_magazyny (nr_artykulu INTEGER NOT NULL, nr_magazynu INTEGER NOT NULL, nr_lokalizacji_domyslnej INTEGER,
+  PRIMARY KEY (nr_artykulu, nr_magazynu));
+CREATE TABLE artykuly_lokalizacje (nr_artykulu INTEGER NOT NULL, nr_lokalizacji INTEGER NOT NULL, ilosc NUMERIC NOT NULL DEFAULT 0,
+  PRIMARY KEY (nr_artykulu, nr_lokalizacji));
+CREATE TABLE kasy (nr_kasy INTEGER PRIMARY KEY, nazwa TEXT NOT NULL, nr_filii INTEGER NOT NULL CHECK (nr_filii > 0));
+CREATE TABLE kody_gtu (nr_kodu INTEGER PRIMARY KEY, kod TEXT NOT NULL UNIQUE, opis TEXT NOT NULL DEFAULT '');
