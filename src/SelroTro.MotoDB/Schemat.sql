@@ -18,3 +18,16 @@ INSERT INTO waluty (nr_waluty, symbol, panstwo, aktywna, domyslna) VALUES (1, 'P
 -- code reads) and the rotation levels of articles.
 CREATE TABLE kontrahenci (kontr_id INTEGER PRIMARY KEY, skrot TEXT NOT NULL DEFAULT '', trasa_kod TEXT NOT NULL DEFAULT '');
 CREATE TABLE rotacje (nr_rotacji INTEGER PRIMARY KEY, nazwa TEXT NOT NULL);
+
+-- #8 Faktorzy, atrybuty i kategorie artykułów, znaczniki kolorów
+CREATE TABLE faktorzy (nr_faktora INTEGER PRIMARY KEY, nazwa TEXT NOT NULL UNIQUE, uwagi TEXT NOT NULL DEFAULT '',
+  aktywny TEXT NOT NULL DEFAULT 'T', zewnetrzny TEXT NOT NULL DEFAULT 'N');
+CREATE TABLE atrybuty (nr_atrybutu INTEGER PRIMARY KEY, nazwa TEXT NOT NULL);
+CREATE TABLE kategorie (nr_kategorii INTEGER PRIMARY KEY, nazwa TEXT NOT NULL UNIQUE);
+CREATE TABLE kategorie_atrybuty (nr_kategorii INTEGER NOT NULL, nr_atrybutu INTEGER NOT NULL, PRIMARY KEY (nr_kategorii, nr_atrybutu));
+-- The marker colours are fixed; the dictionary only describes them. rodzaj: 'A' article, 'K' customer.
+CREATE TABLE znaczniki_kolorow (rodzaj TEXT NOT NULL, nr_koloru INTEGER NOT NULL, kolor TEXT NOT NULL, opis TEXT NOT NULL DEFAULT '',
+  PRIMARY KEY (rodzaj, nr_koloru));
+INSERT INTO znaczniki_kolorow (rodzaj, nr_koloru, kolor) VALUES
+  ('A', 1, '#E53935'), ('A', 2, '#FB8C00'), ('A', 3, '#FDD835'), ('A', 4, '#43A047'), ('A', 5, '#1E88E5'), ('A', 6, '#8E24AA'),
+  ('K', 1, '#E53935'), ('K', 2, '#FB8C00'), ('K', 3, '#FDD835'), ('K', 4, '#43A047'), ('K', 5, '#1E88E5'), ('K', 6, '#8E24AA');

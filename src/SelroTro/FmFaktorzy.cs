@@ -26,7 +26,7 @@ namespace SelroTro
 			private CLAkcja anEdytuj;
 			private CLActionList ActionList = new CLActionList();
 			/// <summary>
-			/// Names loaded so far, checked on Add to catch a duplicate name.
+			/// Names of the last load, checked on Add to catch a duplicate name.
 			/// </summary>
 			private List<string> listaFaktor = new List<string>();
 			/// <summary>
@@ -72,6 +72,7 @@ namespace SelroTro
 				ZWSlowniki backend = new ZWSlowniki();
 				this.tvFaktor.BeginUpdate();
 				this.tvFaktor.Items.Clear();
+				this.listaFaktor.Clear();
 				foreach (string dane in backend.ZwrocListeFaktor())
 				{
 					// Each record is a '|'-separated string, and CLFaktor takes the parts as they
