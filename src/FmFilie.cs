@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using SelroTro.ObiektyDanych;
-using SelroTro.Komponenty.ToolStripPlus;
 using SelroTro.Ogolne;
 using SelroTro.Komponenty;
 using SelroTro.Komponenty.TreeList;
@@ -152,18 +151,18 @@ namespace SelroTro.Slowniki
             this.tvFilie.Columns.Add(this.Teksty.ZwrocTekst(1851), 80, ContentAlignment.MiddleCenter);
 
             //sortowanie
-            this.tvFilie.Columns[(int)FilieColumnOrder.SKROT].SortDataType = SortDataType.STRING;
-            this.tvFilie.Columns[(int)FilieColumnOrder.NAZWA].SortDataType = SortDataType.STRING;
-            this.tvFilie.Columns[(int)FilieColumnOrder.ULICA].SortDataType = SortDataType.STRING;
-            this.tvFilie.Columns[(int)FilieColumnOrder.KOD].SortDataType = SortDataType.STRING;
-            this.tvFilie.Columns[(int)FilieColumnOrder.MIASTO].SortDataType = SortDataType.STRING;
-            this.tvFilie.Columns[(int)FilieColumnOrder.TELEFON].SortDataType = SortDataType.STRING;
-            this.tvFilie.Columns[(int)FilieColumnOrder.EMAIL].SortDataType = SortDataType.STRING;
-            this.tvFilie.Columns[(int)FilieColumnOrder.WWW].SortDataType = SortDataType.STRING;
-            this.tvFilie.Columns[(int)FilieColumnOrder.CENTRALA].SortDataType = SortDataType.STRING;
-            this.tvFilie.Columns[(int)FilieColumnOrder.KASA].SortDataType = SortDataType.INTEGER;
-            this.tvFilie.Columns[(int)FilieColumnOrder.REJESTR_NUM].SortDataType = SortDataType.INTEGER;
-            this.tvFilie.Columns[(int)FilieColumnOrder.AUTOMAT_WZ].SortDataType = SortDataType.STRING;
+            this.tvFilie.Columns[(int)FilieColumnOrder.SKROT].SortDataType = SortDataType.String;
+            this.tvFilie.Columns[(int)FilieColumnOrder.NAZWA].SortDataType = SortDataType.String;
+            this.tvFilie.Columns[(int)FilieColumnOrder.ULICA].SortDataType = SortDataType.String;
+            this.tvFilie.Columns[(int)FilieColumnOrder.KOD].SortDataType = SortDataType.String;
+            this.tvFilie.Columns[(int)FilieColumnOrder.MIASTO].SortDataType = SortDataType.String;
+            this.tvFilie.Columns[(int)FilieColumnOrder.TELEFON].SortDataType = SortDataType.String;
+            this.tvFilie.Columns[(int)FilieColumnOrder.EMAIL].SortDataType = SortDataType.String;
+            this.tvFilie.Columns[(int)FilieColumnOrder.WWW].SortDataType = SortDataType.String;
+            this.tvFilie.Columns[(int)FilieColumnOrder.CENTRALA].SortDataType = SortDataType.String;
+            this.tvFilie.Columns[(int)FilieColumnOrder.KASA].SortDataType = SortDataType.Integer;
+            this.tvFilie.Columns[(int)FilieColumnOrder.REJESTR_NUM].SortDataType = SortDataType.Integer;
+            this.tvFilie.Columns[(int)FilieColumnOrder.AUTOMAT_WZ].SortDataType = SortDataType.String;
         }
 
         private void btWybierz_Click(object sender, EventArgs e)

@@ -18,3 +18,28 @@ INSERT INTO waluty (nr_waluty, symbol, panstwo, aktywna, domyslna) VALUES (1, 'P
 -- code reads) and the rotation levels of articles.
 CREATE TABLE kontrahenci (kontr_id INTEGER PRIMARY KEY, skrot TEXT NOT NULL DEFAULT '', trasa_kod TEXT NOT NULL DEFAULT '');
 CREATE TABLE rotacje (nr_rotacji INTEGER PRIMARY KEY, nazwa TEXT NOT NULL);
+
+-- #6 Numbering registers, supplier prefixes and branches
+-- Kinds of documents; each numbering register holds one row for every kind.
+CREATE TABLE rodzaje_dokumentow (rodzaj_dok TEXT PRIMARY KEY, nazwa TEXT NOT NULL);
+INSERT INTO rodzaje_dokumentow (rodzaj_dok, nazwa) VALUES
+  ('F', 'Faktura VAT'), ('K', 'Korekta faktury'), ('E', 'Faktura eksportowa'), ('R', 'Faktura proforma'),
+  ('P', 'Paragon'), ('W', 'Wydanie zewnętrzne (WZ)'), ('Z', 'Zamówienie');
+-- Register 0 is the default one. zerowanie: when the number starts again from 1 ('R' yearly, 'M' monthly, 'N' never).
+CREATE TABLE numeracja_dokumentow (num_id INTEGER NOT NULL, rodzaj_dok TEXT NOT NULL REFERENCES rodzaje_dokumentow (rodzaj_dok),
+  format TEXT NOT NULL DEFAULT '', numer INTEGER NOT NULL DEFAULT 1, zerowanie TEXT NOT NULL DEFAULT 'R', PRIMARY KEY (num_id, rodzaj_dok));
+INSERT INTO numeracja_dokumentow (num_id, rodzaj_dok, format) VALUES
+  (0, 'F', 'FV/{N}/{R}'), (0, 'K', 'KOR/{N}/{R}'), (0, 'E', 'FE/{N}/{R}'), (0, 'R', 'PRO/{N}/{R}'),
+  (0, 'P', 'PAR/{N}/{R}'), (0, 'W', 'WZ/{N}/{R}'), (0, 'Z', 'ZAM/{N}/{R}');
+-- Branches; the program works for the one named by the configuration key AktualnieWybranaFilia.
+CREATE TABLE filie (nr_filii INTEGER PRIMARY KEY, skrot TEXT NOT NULL UNIQUE CHECK (skrot <> ''), nazwa TEXT NOT NULL DEFAULT '',
+  ulica_nr TEXT NOT NULL DEFAULT '', kod TEXT NOT NULL DEFAULT '', miasto TEXT NOT NULL DEFAULT '', telefon TEXT NOT NULL DEFAULT '',
+  email TEXT NOT NULL DEFAULT '', www TEXT NOT NULL DEFAULT '', centrala TEXT NOT NULL DEFAULT 'N', kasa_id INTEGER NOT NULL DEFAULT 0,
+  rejnum_id INTEGER NOT NULL DEFAULT 0, automat_wz TEXT NOT NULL DEFAULT 'N');
+INSERT INTO filie (nr_filii, skrot, nazwa, centrala) VALUES (1, 'CENTRALA', 'Centrala', 'T');
+INSERT OR IGNORE INTO konfiguracja (klucz, wartosc) VALUES ('AktualnieWybranaFilia', '1');
+-- Supplier prefixes of the articles.
+CREATE TABLE prefiksy (pref_id INTEGER PRIMARY KEY, prefiks TEXT NOT NULL UNIQUE CHECK (prefiks <> ''), aktywny TEXT NOT NULL DEFAULT 'T',
+  oferowany TEXT NOT NULL DEFAULT 'T', przelicznik NUMERIC NOT NULL DEFAULT 1, marza NUMERIC NOT NULL DEFAULT 0,
+  czas_dostawy INTEGER NOT NULL DEFAULT 0, liczba_dni_zapasu INTEGER NOT NULL DEFAULT 0, kurier TEXT NOT NULL DEFAULT 'N',
+  kontrola_ceny TEXT NOT NULL DEFAULT 'N', opis TEXT NOT NULL DEFAULT '');

@@ -42,5 +42,7 @@ namespace SelroTro.Ogolne
         public void Informacja(int nr) => Informacja(ZwrocTekst(nr));
 
         public DialogResult Pytanie(string tekst) => MessageBox.Show(tekst, "Pytanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+
+        public DialogResult Pytanie(int nr) => Pytanie(ZwrocTekst(nr));
     }
 }

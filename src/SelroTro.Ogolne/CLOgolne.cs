@@ -29,5 +29,14 @@ namespace SelroTro.Ogolne
                 cyfry[i] = wartosc % podstawa;
             return cyfry;
         }
+
+        /// <summary>Names of the document kinds, keyed by their one-letter code.</summary>
+        public static System.Collections.Generic.Dictionary<char, string> SlownikRodzDokumentow()
+        {
+            var rodzaje = new System.Collections.Generic.Dictionary<char, string>();
+            foreach (System.Data.DataRow dr in Baza.Tabela("SELECT rodzaj_dok, nazwa FROM rodzaje_dokumentow").Rows)
+                rodzaje.Add(dr["rodzaj_dok"].ToString()[0], dr["nazwa"].ToString());
+            return rodzaje;
+        }
     }
 }
