@@ -86,6 +86,18 @@ namespace SelroTro.Slowniki.Tests
             });
         }
 
+        /// <summary>The next message boxes are answered in turn with the results, their texts kept in Komunikaty.</summary>
+        public static void OdpowiedzKomunikaty(params DialogResult[] wyniki)
+        {
+            Czekaj(f => f.GetType().Name == "MessageBoxForm", f =>
+            {
+                Komunikaty.Add(Pole<string>(f, "msgbox_text"));
+                f.DialogResult = wyniki[0];
+                if (wyniki.Length > 1)
+                    OdpowiedzKomunikaty(wyniki.Skip(1).ToArray());
+            });
+        }
+
         private static void Czekaj(Func<Form, bool> ktory, Action<Form> akcja)
         {
             Timer timer = new Timer { Interval = 50 };
