@@ -217,7 +217,6 @@ namespace SelroTro.Slowniki
             this.edKasa.Size = new System.Drawing.Size(70, 20);
             this.edKasa.TabIndex = 9;
             this.edKasa.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
-            this.edKasa.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lbRejestr
             // 

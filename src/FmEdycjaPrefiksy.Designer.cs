@@ -114,7 +114,7 @@ namespace SelroTro.Slowniki
             this.edPrzelicznik.TabIndex = 3;
             this.edPrzelicznik.DecimalPlaces = 4;
             this.edPrzelicznik.Maximum = new decimal(new int[] { 1000000, 0, 0, 0 });
-            this.edPrzelicznik.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.edPrzelicznik.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
             // lbMarza
             // 
@@ -131,7 +131,6 @@ namespace SelroTro.Slowniki
             this.edMarza.TabIndex = 4;
             this.edMarza.DecimalPlaces = 2;
             this.edMarza.Maximum = new decimal(new int[] { 1000, 0, 0, 0 });
-            this.edMarza.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lbCzasDostawy
             // 
@@ -147,7 +146,6 @@ namespace SelroTro.Slowniki
             this.edCzasDostawy.Size = new System.Drawing.Size(100, 20);
             this.edCzasDostawy.TabIndex = 5;
             this.edCzasDostawy.Maximum = new decimal(new int[] { 365, 0, 0, 0 });
-            this.edCzasDostawy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lbDniZapasu
             // 
@@ -163,7 +161,6 @@ namespace SelroTro.Slowniki
             this.edDniZapasu.Size = new System.Drawing.Size(100, 20);
             this.edDniZapasu.TabIndex = 6;
             this.edDniZapasu.Maximum = new decimal(new int[] { 365, 0, 0, 0 });
-            this.edDniZapasu.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // chbKurier
             // 

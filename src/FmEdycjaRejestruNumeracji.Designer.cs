@@ -110,7 +110,6 @@ namespace SelroTro.Slowniki
             this.edNumer.Name = "edNumer";
             this.edNumer.Size = new System.Drawing.Size(100, 20);
             this.edNumer.TabIndex = 1;
-            this.edNumer.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.edNumer.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
             // btZapisz
