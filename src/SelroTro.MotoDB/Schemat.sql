@@ -113,3 +113,27 @@ CREATE TABLE znaczniki_kolorow (rodzaj TEXT NOT NULL, nr_koloru INTEGER NOT NULL
 INSERT INTO znaczniki_kolorow (rodzaj, nr_koloru, kolor) VALUES
   ('A', 1, '#E53935'), ('A', 2, '#FB8C00'), ('A', 3, '#FDD835'), ('A', 4, '#43A047'), ('A', 5, '#1E88E5'), ('A', 6, '#8E24AA'),
   ('K', 1, '#E53935'), ('K', 2, '#FB8C00'), ('K', 3, '#FDD835'), ('K', 4, '#43A047'), ('K', 5, '#1E88E5'), ('K', 6, '#8E24AA');
+-- #6 Numbering registers, supplier prefixes and branches
+-- Kinds of documents; each numbering register holds one row for every kind.
+CREATE TABLE rodzaje_dokumentow (rodzaj_dok TEXT PRIMARY KEY, nazwa TEXT NOT NULL);
+INSERT INTO rodzaje_dokumentow (rodzaj_dok, nazwa) VALUES
+  ('F', 'Faktura VAT'), ('K', 'Korekta faktury'), ('E', 'Faktura eksportowa'), ('R', 'Faktura proforma'),
+  ('P', 'Paragon'), ('W', 'Wydanie zewnętrzne (WZ)'), ('Z', 'Zamówienie');
+-- Register 0 is the default one. zerowanie: when the number starts again from 1 ('R' yearly, 'M' monthly, 'N' never).
+CREATE TABLE numeracja_dokumentow (num_id INTEGER NOT NULL, rodzaj_dok TEXT NOT NULL REFERENCES rodzaje_dokumentow (rodzaj_dok),
+  format TEXT NOT NULL DEFAULT '', numer INTEGER NOT NULL DEFAULT 1, zerowanie TEXT NOT NULL DEFAULT 'R', PRIMARY KEY (num_id, rodzaj_dok));
+INSERT INTO numeracja_dokumentow (num_id, rodzaj_dok, format) VALUES
+  (0, 'F', 'FV/{N}/{R}'), (0, 'K', 'KOR/{N}/{R}'), (0, 'E', 'FE/{N}/{R}'), (0, 'R', 'PRO/{N}/{R}'),
+  (0, 'P', 'PAR/{N}/{R}'), (0, 'W', 'WZ/{N}/{R}'), (0, 'Z', 'ZAM/{N}/{R}');
+-- Branches; the program works for the one named by the configuration key AktualnieWybranaFilia.
+CREATE TABLE filie (nr_filii INTEGER PRIMARY KEY, skrot TEXT NOT NULL UNIQUE CHECK (skrot <> ''), nazwa TEXT NOT NULL DEFAULT '',
+  ulica_nr TEXT NOT NULL DEFAULT '', kod TEXT NOT NULL DEFAULT '', miasto TEXT NOT NULL DEFAULT '', telefon TEXT NOT NULL DEFAULT '',
+  email TEXT NOT NULL DEFAULT '', www TEXT NOT NULL DEFAULT '', centrala TEXT NOT NULL DEFAULT 'N', kasa_id INTEGER NOT NULL DEFAULT 0,
+  rejnum_id INTEGER NOT NULL DEFAULT 0, automat_wz TEXT NOT NULL DEFAULT 'N');
+INSERT INTO filie (nr_filii, skrot, nazwa, centrala) VALUES (1, 'CENTRALA', 'Centrala', 'T');
+INSERT OR IGNORE INTO konfiguracja (klucz, wartosc) VALUES ('AktualnieWybranaFilia', '1');
+-- Supplier prefixes of the articles.
+CREATE TABLE prefiksy (pref_id INTEGER PRIMARY KEY, prefiks TEXT NOT NULL UNIQUE CHECK (prefiks <> ''), aktywny TEXT NOT NULL DEFAULT 'T',
+  oferowany TEXT NOT NULL DEFAULT 'T', przelicznik NUMERIC NOT NULL DEFAULT 1, marza NUMERIC NOT NULL DEFAULT 0,
+  czas_dostawy INTEGER NOT NULL DEFAULT 0, liczba_dni_zapasu INTEGER NOT NULL DEFAULT 0, kurier TEXT NOT NULL DEFAULT 'N',
+  kontrola_ceny TEXT NOT NULL DEFAULT 'N', opis TEXT NOT NULL DEFAULT '');

@@ -77,14 +77,7 @@ namespace SelroTro.Slowniki.Tests
         }
 
         /// <summary>The next message box is answered with the result, and its text is kept in Komunikaty.</summary>
-        public static void OdpowiedzKomunikat(DialogResult wynik)
-        {
-            Czekaj(f => f.GetType().Name == "MessageBoxForm", f =>
-            {
-                Komunikaty.Add(Pole<string>(f, "msgbox_text"));
-                f.DialogResult = wynik;
-            });
-        }
+        public static void OdpowiedzKomunikat(DialogResult wynik) => OdpowiedzKomunikaty(wynik);
 
         /// <summary>
         /// The next file dialog gets the file name typed in and is confirmed; potem runs first,
@@ -98,6 +91,18 @@ namespace SelroTro.Slowniki.Tests
                 potem?.Invoke();
                 Pole<ComboBox>(d, "fileNameComboBox").Text = plik;
                 Pole<Button>(d, "openSaveButton").PerformClick();
+            });
+        }
+
+        /// <summary>The next message boxes are answered in turn with the results, their texts kept in Komunikaty.</summary>
+        public static void OdpowiedzKomunikaty(params DialogResult[] wyniki)
+        {
+            Czekaj(f => f.GetType().Name == "MessageBoxForm", f =>
+            {
+                Komunikaty.Add(Pole<string>(f, "msgbox_text"));
+                f.DialogResult = wyniki[0];
+                if (wyniki.Length > 1)
+                    OdpowiedzKomunikaty(wyniki.Skip(1).ToArray());
             });
         }
 
