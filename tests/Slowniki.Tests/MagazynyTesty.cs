@@ -85,7 +85,7 @@ namespace SelroTro.Slowniki.Tests
         [Fact]
         public void KasyZapamietujaFilie()
         {
-            Baza.Wykonaj("INSERT INTO konfiguracja (klucz, wartosc) VALUES ('AktualnieWybranaFilia', '3')");
+            Baza.Wykonaj("INSERT OR REPLACE INTO konfiguracja (klucz, wartosc) VALUES ('AktualnieWybranaFilia', '3')");
             FmKasaWewnetrzna fm = Otworz<FmKasaWewnetrzna>();
 
             Edycja(new[] { "", "3" }, "Kasa 1");

@@ -143,7 +143,7 @@ namespace SelroTro.Slowniki.Tests
         [Fact]
         public void InformacjaZamykaSieGdyNieMaArtykulowZDomyslnaLokalizacja()
         {
-            Baza.Wykonaj("INSERT INTO konfiguracja (klucz, wartosc) VALUES ('AktualnieWybranaFilia', '3')");
+            Baza.Wykonaj("INSERT OR REPLACE INTO konfiguracja (klucz, wartosc) VALUES ('AktualnieWybranaFilia', '3')");
             FmInformacjeZerowanie fm = new FmInformacjeZerowanie(CLArtykul.CheckIfLocationIsDefault(1), 1, 1);
             fm.Show();
             ContainerListView lista = Pomoc.Pole<ContainerListView>(fm, "lvcArtykul");
