@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using Kontrahenci;
 using SelroTro.ObiektyDanych;
 using SelroTro.ModulBazowy;
 using SelroTro.Ogolne;
-using MotoDB;
 using PBR.Articles.AttributesAndCategories.GUI.Forms;
 
 namespace SelroTro.Slowniki
@@ -227,6 +225,14 @@ namespace SelroTro.Slowniki
             }
 
             {
+                ListViewItem elementy = new ListViewItem("PNA");
+                elementy.SubItems.Add("PNA");
+                elementy.ImageIndex = 7;
+                elementy.Group = lvSlowniki.Groups["Inne"];
+                lvSlowniki.Items.Add(elementy);
+            }
+
+            {
                 ListViewItem elementy = new ListViewItem("Znaczniki kolorów");
                 elementy.SubItems.Add("Znaczniki kolorów");
                 elementy.ImageIndex = 5;
@@ -414,7 +420,7 @@ namespace SelroTro.Slowniki
                 case "Tabela kursów":
                     f = new FmTabelaKursow();
                     break;
-                case "Magazyn":
+                case "Magazyny":
                     f = new FmMagazyny();
                     break;
                 case "Waluty":

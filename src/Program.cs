@@ -15,7 +15,7 @@ namespace SelroTro.Slowniki
             Application.EnableVisualStyles();
             // Must run before the first window is created, or it throws.
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new FmSlowniki());
+            Application.Run(new FmSlowniki(null));
         }
     }
 }
