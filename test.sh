@@ -3,6 +3,8 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build -nologo -v q tests/Slowniki.Tests/Slowniki.Tests.csproj
+# Mono's file dialogs open in the desktop folder and stop on a warning when it is missing.
+mkdir -p ~/Desktop
 runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48)
 out=tests/Slowniki.Tests/bin/Debug/net48
 xvfb-run -a mono "$runner/xunit.console.exe" "$out/Slowniki.Tests.dll" -noshadow -parallel none "$@"

@@ -63,21 +63,6 @@ namespace SelroTro.Slowniki.Tests
         }
 
         /// <summary>The next file dialog gets the file typed into its name box, then its OK button.</summary>
-        private static void ZapiszJako(string sciezka)
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x.Controls.OfType<ComboBox>().Any(c => c.DropDownStyle == ComboBoxStyle.DropDown));
-                if (f == null)
-                    return;
-                timer.Dispose();
-                f.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = sciezka;
-                ((Button)f.AcceptButton).PerformClick();
-            };
-            timer.Start();
-        }
-
         [Fact]
         public void TrasyListaDodanieEdycjaIUsuniecie()
         {
@@ -237,13 +222,13 @@ namespace SelroTro.Slowniki.Tests
             FmTrasy fm = Otworz();
 
             Zaznacz(fm, "clvTrasa", "WAW");
-            ZapiszJako(plik);
+            Pomoc.OdpowiedzPlik(plik);
             Pomoc.Kliknij(fm, "btEksportTrasy");
             Assert.Equal(new[] { "1;ALFA;WAW-D-13 KRK-K-6", "2;BETA;WAW-D-5" }, File.ReadAllLines(plik));
             File.Delete(plik);
 
             Zaznacz(fm, "clvDostawa", "Wieczorna");
-            ZapiszJako(plik);
+            Pomoc.OdpowiedzPlik(plik);
             Pomoc.Kliknij(fm, "btEksportDost");
             Assert.Equal(new[] { "1;ALFA;WAW-D-13 KRK-K-6" }, File.ReadAllLines(plik));
         }
