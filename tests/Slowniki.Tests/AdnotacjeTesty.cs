@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using SelroTro.Komponenty.TreeList;
 using SelroTro.Kontrahenci;
 using SelroTro.MotoDB;
+using SelroTro.ObiektyDanych;
 using Xunit;
 
 namespace SelroTro.Slowniki.Tests
@@ -21,6 +22,7 @@ namespace SelroTro.Slowniki.Tests
             Baza.Wykonaj("INSERT INTO kontrahenci (kontr_id, skrot) VALUES (7, 'ALFA'), (8, 'BETA')");
             Baza.Wykonaj("INSERT INTO S_ADNOTACJA (nazwa, tekst, domyslnie_do_WZ, nr_waluty) VALUES ('Euro', 'Płatne w EUR', 'T', 2)");
             Baza.Wykonaj("INSERT INTO S_ADNOTACJA (nazwa, tekst, aktywna, kontr_id) VALUES ('Dla Alfy', 'Rabat', 'N', 7)");
+            Waluty.OdswiezWaluty();
             FmAdnotacje fm = new FmAdnotacje(false, 0);
             fm.Show();
             return fm;

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using SelroTro.MotoDB;
+using SelroTro.ObiektyDanych;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -19,6 +20,10 @@ namespace SelroTro.Slowniki.Tests
         protected TestBazy()
         {
             Baza.Polaczenie = "Data Source=" + plik;
+            // The program's caches are read from this test's database, as at a start.
+            Waluty.OdswiezWaluty();
+            JednostkiMiary.OdswiezJednMiar();
+            SposobPlatnosci.Odswiez();
             Pomoc.Komunikaty.Clear();
         }
 
