@@ -12,7 +12,7 @@ namespace SelroTro.Slowniki.Tests
         private static ContainerListView Lista(FmFaktorzy fm) => Pomoc.Pole<ContainerListView>(fm, "tvFaktor");
 
         /// <summary>The rows the list shows.</summary>
-        private static string[] Widoczne(FmFaktorzy fm) => Lista(fm).Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+        private static string[] Widoczne(FmFaktorzy fm) => Pomoc.Widoczne(Lista(fm));
 
         private static ContainerListViewItem Wiersz(FmFaktorzy fm, string nazwa) => Lista(fm).Items.First(i => i.Text == nazwa);
 

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using SelroTro.Komponenty.TreeList;
 using SelroTro.MotoDB;
 using SelroTro.ObiektyDanych;
 using Xunit;
@@ -64,6 +65,9 @@ namespace SelroTro.Slowniki.Tests
             }
             throw new MissingMethodException(o.GetType().Name, metoda);
         }
+
+        /// <summary>The rows a list shows, after its filter.</summary>
+        public static string[] Widoczne(ContainerListView lista) => lista.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
 
         /// <summary>Clicks a form's button or tool-strip button held in the named field.</summary>
         public static void Kliknij(object o, string pole)

@@ -21,7 +21,7 @@ namespace SelroTro.Slowniki.Tests
         private static ContainerListView Lista(Form fm, string nazwa) => Pomoc.Pole<ContainerListView>(fm, nazwa);
 
         /// <summary>The rows the list shows.</summary>
-        private static string[] Widoczne(Form fm, string lista) => Lista(fm, lista).Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+        private static string[] Widoczne(Form fm, string lista) => Pomoc.Widoczne(Lista(fm, lista));
 
         private static ContainerListViewItem Wiersz(Form fm, string lista, string tekst) => Lista(fm, lista).Items.First(i => i.Text == tekst);
 

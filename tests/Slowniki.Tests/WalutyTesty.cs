@@ -14,7 +14,7 @@ namespace SelroTro.Slowniki.Tests
         private static ContainerListView Lista(FmWaluty fm) => Pomoc.Pole<ContainerListView>(fm, "clvWaluty");
 
         /// <summary>The rows the list shows.</summary>
-        private static string[] Widoczne(FmWaluty fm) => Lista(fm).Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+        private static string[] Widoczne(FmWaluty fm) => Pomoc.Widoczne(Lista(fm));
 
         private static ContainerListViewItem Wiersz(FmWaluty fm, string symbol) => Lista(fm).Items.First(i => i.Text == symbol);
 
