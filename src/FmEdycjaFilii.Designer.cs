@@ -214,6 +214,8 @@ namespace SelroTro.Slowniki
             // 
             this.edKasa.Location = new System.Drawing.Point(130, 252);
             this.edKasa.Name = "edKasa";
+            // Mono's NumericUpDown drops the first text change after EndInit: this one takes it, so the first digit typed counts.
+            this.edKasa.Text = "";
             this.edKasa.Size = new System.Drawing.Size(70, 20);
             this.edKasa.TabIndex = 9;
             this.edKasa.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });

@@ -40,7 +40,8 @@ namespace SelroTro.Slowniki
             this.edKurs.Name = "edKurs";
             this.edKurs.Size = new System.Drawing.Size(120, 20);
             this.edKurs.TabIndex = 1;
-            this.edKurs.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // Mono's NumericUpDown drops the first text change after EndInit: this one takes it, so the first digit typed counts.
+            this.edKurs.Text = "";
             // 
             // btZapisz
             // 

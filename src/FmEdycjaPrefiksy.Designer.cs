@@ -110,6 +110,8 @@ namespace SelroTro.Slowniki
             // 
             this.edPrzelicznik.Location = new System.Drawing.Point(130, 96);
             this.edPrzelicznik.Name = "edPrzelicznik";
+            // Mono's NumericUpDown drops the first text change after EndInit: these empty texts take it, so the first digit typed counts.
+            this.edPrzelicznik.Text = "";
             this.edPrzelicznik.Size = new System.Drawing.Size(100, 20);
             this.edPrzelicznik.TabIndex = 3;
             this.edPrzelicznik.DecimalPlaces = 4;
@@ -127,6 +129,7 @@ namespace SelroTro.Slowniki
             // 
             this.edMarza.Location = new System.Drawing.Point(130, 122);
             this.edMarza.Name = "edMarza";
+            this.edMarza.Text = "";
             this.edMarza.Size = new System.Drawing.Size(100, 20);
             this.edMarza.TabIndex = 4;
             this.edMarza.DecimalPlaces = 2;
@@ -143,6 +146,7 @@ namespace SelroTro.Slowniki
             // 
             this.edCzasDostawy.Location = new System.Drawing.Point(130, 148);
             this.edCzasDostawy.Name = "edCzasDostawy";
+            this.edCzasDostawy.Text = "";
             this.edCzasDostawy.Size = new System.Drawing.Size(100, 20);
             this.edCzasDostawy.TabIndex = 5;
             this.edCzasDostawy.Maximum = new decimal(new int[] { 365, 0, 0, 0 });
@@ -158,6 +162,7 @@ namespace SelroTro.Slowniki
             // 
             this.edDniZapasu.Location = new System.Drawing.Point(130, 174);
             this.edDniZapasu.Name = "edDniZapasu";
+            this.edDniZapasu.Text = "";
             this.edDniZapasu.Size = new System.Drawing.Size(100, 20);
             this.edDniZapasu.TabIndex = 6;
             this.edDniZapasu.Maximum = new decimal(new int[] { 365, 0, 0, 0 });

@@ -108,6 +108,8 @@ namespace SelroTro.Slowniki
             this.edNumer.Maximum = new decimal(new int[] { 999999999, 0, 0, 0 });
             this.edNumer.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.edNumer.Name = "edNumer";
+            // Mono's NumericUpDown drops the first text change after EndInit: this one takes it, so the first digit typed counts.
+            this.edNumer.Text = "";
             this.edNumer.Size = new System.Drawing.Size(100, 20);
             this.edNumer.TabIndex = 1;
             this.edNumer.Value = new decimal(new int[] { 1, 0, 0, 0 });

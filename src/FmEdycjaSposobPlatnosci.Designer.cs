@@ -144,7 +144,8 @@ namespace SelroTro.Slowniki
             this.edOdroczenie.Name = "edOdroczenie";
             this.edOdroczenie.Size = new System.Drawing.Size(81, 20);
             this.edOdroczenie.TabIndex = 9;
-            this.edOdroczenie.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // Mono's NumericUpDown drops the first text change after EndInit: this one takes it, so the first digit typed counts.
+            this.edOdroczenie.Text = "";
             // 
             // lbOdroczenie
             // 

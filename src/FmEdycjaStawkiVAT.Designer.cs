@@ -99,7 +99,8 @@ namespace SelroTro.Slowniki
 			this.edProcent.Name = "edProcent";
 			this.edProcent.Size = new System.Drawing.Size(100, 20);
 			this.edProcent.TabIndex = 5;
-			this.edProcent.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// Mono's NumericUpDown drops the first text change after EndInit: this one takes it, so the first digit typed counts.
+			this.edProcent.Text = "";
 			//
 			// edFiskChar
 			//

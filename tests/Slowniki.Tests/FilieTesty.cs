@@ -51,10 +51,11 @@ namespace SelroTro.Slowniki.Tests
                 Pomoc.Pole<TextBox>(d, "edSkrot").Text = "GDA";
                 Pomoc.Pole<TextBox>(d, "edNazwa").Text = "Filia Gdańsk";
                 Pomoc.Pole<ComboBox>(d, "cbRejestr").SelectedItem = 1;
+                Pomoc.Wpisz(d, "edKasa", 2);
                 Pomoc.Kliknij(d, "btZapisz");
             });
             Pomoc.Kliknij(fm, "btDodaj");
-            Assert.Equal(new object[] { "Filia Gdańsk", 1L, "N" }, Baza.Tabela("SELECT nazwa, rejnum_id, centrala FROM filie WHERE skrot = 'GDA'").Rows[0].ItemArray);
+            Assert.Equal(new object[] { "Filia Gdańsk", 2L, 1L, "N" }, Baza.Tabela("SELECT nazwa, kasa_id, rejnum_id, centrala FROM filie WHERE skrot = 'GDA'").Rows[0].ItemArray);
             Assert.Equal(new[] { "BIAL", "CENTRALA", "GDA" }, Lista(fm).Items.Select(i => i.Text));
 
             Lista(fm).SetItemSelected(Wiersz(fm, "GDA"), true, true, true);

@@ -69,6 +69,9 @@ namespace SelroTro.Slowniki.Tests
         /// <summary>The rows a list shows, after its filter.</summary>
         public static string[] Widoczne(ContainerListView lista) => lista.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
 
+        /// <summary>Types the number into a number box's text, as the keyboard does.</summary>
+        public static void Wpisz(object o, string pole, decimal liczba) => Pole<NumericUpDown>(o, pole).Controls.OfType<TextBox>().Single().Text = liczba.ToString();
+
         /// <summary>Clicks a form's button or tool-strip button held in the named field.</summary>
         public static void Kliknij(object o, string pole)
         {

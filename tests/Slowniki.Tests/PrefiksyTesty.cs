@@ -52,8 +52,8 @@ namespace SelroTro.Slowniki.Tests
             Pomoc.Odpowiedz<FmEdycjaPrefiksy>(d =>
             {
                 Pomoc.Pole<TextBox>(d, "edPrefiks").Text = "NEW";
-                Pomoc.Pole<NumericUpDown>(d, "edMarza").Value = 20.5m;
-                Pomoc.Pole<NumericUpDown>(d, "edCzasDostawy").Value = 2;
+                Pomoc.Wpisz(d, "edMarza", 20.5m);
+                Pomoc.Wpisz(d, "edCzasDostawy", 2);
                 Pomoc.Pole<CheckBox>(d, "chbKurier").Checked = true;
                 Pomoc.Kliknij(d, "btZapisz");
             });

@@ -53,7 +53,7 @@ namespace SelroTro.Slowniki.Tests
                 Assert.Equal("Wydanie zewnętrzne (WZ)", Pomoc.Pole<TextBox>(d, "edDokument").Text);
                 Assert.Equal("AWZ/{N}/{R}", Pomoc.Pole<TextBox>(d, "edFormat").Text);
                 Pomoc.Pole<TextBox>(d, "edFormat").Text = "WZ/{R}/{N}";
-                Pomoc.Pole<NumericUpDown>(d, "edNumer").Value = 120;
+                Pomoc.Wpisz(d, "edNumer", 120);
                 Pomoc.Kliknij(d, "btZapisz");
             });
             Pomoc.Wywolaj(fm, "clvNumeracjaDok_KeyDown", null, new KeyEventArgs(Keys.Enter));

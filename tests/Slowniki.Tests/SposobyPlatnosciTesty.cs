@@ -51,7 +51,7 @@ namespace SelroTro.Slowniki.Tests
                 Pomoc.Pole<TextBox>(d, "edNazwa").Text = "Kredyt kupiecki";
                 foreach (string pole in new[] { "cbFaktura", "cbKorektaFA", "cbZadluzajacy", "cbNatychmiast" })
                     Pomoc.Pole<CheckBox>(d, pole).Checked = true;
-                Pomoc.Pole<NumericUpDown>(d, "edOdroczenie").Value = 30;
+                Pomoc.Wpisz(d, "edOdroczenie", 30);
                 Pomoc.Pole<ComboBox>(d, "cbRozliczenie").SelectedValue = "F";
                 Pomoc.Kliknij(d, "btZapisz");
             });
@@ -72,7 +72,7 @@ namespace SelroTro.Slowniki.Tests
                 Assert.Equal("P", Pomoc.Pole<ComboBox>(d, "cbRozliczenie").SelectedValue);
                 Pomoc.Pole<TextBox>(d, "edNazwa").Text = "Karta płatnicza";
                 Pomoc.Pole<CheckBox>(d, "cbParagon").Checked = false;
-                Pomoc.Pole<NumericUpDown>(d, "edOdroczenie").Value = 2;
+                Pomoc.Wpisz(d, "edOdroczenie", 2);
                 Pomoc.Kliknij(d, "btZapisz");
             });
             Pomoc.Kliknij(fm, "btEdytuj");

@@ -29,7 +29,7 @@ namespace SelroTro.Slowniki.Tests
         private static void Wypelnij(FmEdycjaStawkiVAT d, string oznaczenie, bool domyslna)
         {
             Pomoc.Pole<TextBox>(d, "edOznaczenie").Text = oznaczenie;
-            Pomoc.Pole<NumericUpDown>(d, "edProcent").Value = 5;
+            Pomoc.Wpisz(d, "edProcent", 5);
             Pomoc.Pole<CheckBox>(d, "cbDomyslna").Checked = domyslna;
             Pomoc.Pole<TextBox>(d, "edFiskChar").Text = "C";
             Pomoc.Pole<TextBox>(d, "edFiskInt").Text = "3";

@@ -194,7 +194,7 @@ namespace SelroTro.Slowniki.Tests
             Pomoc.Odpowiedz<FmEdycjaKursu>(d =>
             {
                 Assert.Equal(1m, Pomoc.Pole<NumericUpDown>(d, "edKurs").Value);
-                Pomoc.Pole<NumericUpDown>(d, "edKurs").Value = 3.95m;
+                Pomoc.Wpisz(d, "edKurs", 3.95m);
                 Pomoc.Kliknij(d, "btZapisz");
             });
             Pomoc.Kliknij(fm, "btEdytujKurs");
@@ -204,7 +204,7 @@ namespace SelroTro.Slowniki.Tests
             Zaznacz(Kursy(fm), "EUR");
             Pomoc.Odpowiedz<FmEdycjaKursu>(d =>
             {
-                Pomoc.Pole<NumericUpDown>(d, "edKurs").Value = 5m;
+                Pomoc.Wpisz(d, "edKurs", 5m);
                 Pomoc.Kliknij(d, "btAnuluj");
             });
             Pomoc.Kliknij(fm, "btEdytujKurs");
