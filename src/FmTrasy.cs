@@ -236,6 +236,7 @@ namespace SelroTro.Slowniki
                 if (filterTextBox1.Text.Length !=0)
                 {
                     clvTrasa.ResetFilter(true);
+                    e.Handled = true;
                 }
                 else
                 {
@@ -309,6 +310,7 @@ namespace SelroTro.Slowniki
                 if (filterTextBox2.Text.Length !=0)
                 {
                     clvDostawa.ResetFilter(true);
+                    e.Handled = true;
                 }
                 else
                 {

@@ -147,7 +147,10 @@ namespace SelroTro.Slowniki
                 // Escape clears an active filter first and closes the form only when no filter
                 // text remains.
                 if (filterTextBox1.Text.Length != 0)
+                {
                     clvWaluty.ResetFilter(true);
+                    e.Handled = true;
+                }
                 else
                     btZamknij_Click(null, null);
             }

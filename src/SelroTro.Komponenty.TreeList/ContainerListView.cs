@@ -20,6 +20,8 @@ namespace SelroTro.Komponenty.TreeList
         private const string MarkerExpanded = "[-] ";
         private const string MarkerCollapsed = "[+] ";
         private const string Indent = "    ";
+        private const int WmKeyDown = 0x100;
+        private const int WmSysKeyDown = 0x104;
 
         private readonly ListView view;
         private readonly List<ContainerListViewColumnHeader> shownColumns = new List<ContainerListViewColumnHeader>();
@@ -70,7 +72,6 @@ namespace SelroTro.Komponenty.TreeList
             view.ColumnClick += View_ColumnClick;
             view.ColumnWidthChanged += View_ColumnWidthChanged;
             view.PreviewKeyDown += View_PreviewKeyDown;
-            view.KeyDown += View_KeyDown;
             view.KeyPress += View_KeyPress;
             view.MouseDown += View_MouseDown;
             view.DoubleClick += View_DoubleClick;
@@ -958,9 +959,23 @@ namespace SelroTro.Komponenty.TreeList
             keyItemSet = true;
         }
 
-        private void View_KeyDown(object sender, KeyEventArgs e)
+        /// <summary>
+        /// Raises KeyDown for a key pressed in the list before the windows around it preview the
+        /// key (a form with KeyPreview, such as the module window, sees it next); a key that a
+        /// KeyDown handler marks handled goes no further.
+        /// </summary>
+        protected override bool ProcessKeyPreview(ref Message m)
         {
-            OnKeyDown(e);
+            if (m.Msg == WmKeyDown || m.Msg == WmSysKeyDown)
+            {
+                KeyEventArgs e = new KeyEventArgs((Keys)(int)(long)m.WParam | ModifierKeys);
+                OnKeyDown(e);
+                if (e.Handled)
+                {
+                    return true;
+                }
+            }
+            return base.ProcessKeyPreview(ref m);
         }
 
         /// <summary>

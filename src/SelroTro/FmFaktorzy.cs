@@ -240,6 +240,7 @@ namespace SelroTro
 					if (this.filterTextBox1.Text.Length > 0)
 					{
 						this.tvFaktor.ResetFilter(true);
+						e.Handled = true;
 					}
 					else
 					{

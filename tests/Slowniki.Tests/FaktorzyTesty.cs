@@ -18,9 +18,11 @@ namespace SelroTro.Slowniki.Tests
 
         private static object Nazwa(int nr) => Baza.Wartosc("SELECT nazwa FROM faktorzy WHERE nr_faktora = @p0", nr);
 
-        private FmFaktorzy Otworz()
+        private FmFaktorzy Otworz(bool wOknie = false)
         {
             Baza.Wykonaj("INSERT INTO faktorzy (nr_faktora, nazwa, uwagi, aktywny, zewnetrzny) VALUES (1, 'Marża', 'pierwsza|linia' || char(10) || 'druga', 'T', 'N'), (2, 'Rabat', '', 'N', 'T')");
+            if (wOknie)
+                return Pomoc.Otworz<FmFaktorzy>("Faktorzy");
             FmFaktorzy fm = new FmFaktorzy();
             fm.Show();
             return fm;
@@ -158,18 +160,18 @@ namespace SelroTro.Slowniki.Tests
         [Fact]
         public void FiltrZawezaListeAEscapeCzysciGoIZamyka()
         {
-            FmFaktorzy fm = Otworz();
+            FmFaktorzy fm = Otworz(true);
             FilterTextBox filtr = Pomoc.Pole<FilterTextBox>(fm, "filterTextBox1");
 
             filtr.Text = "rab";
             Assert.Equal(new[] { "Rabat" }, Widoczne(fm));
 
-            Pomoc.Wywolaj(fm, "FmFaktorzy_KeyDown", null, new KeyEventArgs(Keys.Escape));
+            Pomoc.Nacisnij(Lista(fm), Keys.Escape);
             Assert.Equal("", filtr.Text);
             Assert.Equal(2, Widoczne(fm).Length);
-            Assert.True(fm.Visible);
+            Assert.False(fm.IsDisposed);
 
-            Pomoc.Wywolaj(fm, "FmFaktorzy_KeyDown", null, new KeyEventArgs(Keys.Escape));
+            Pomoc.Nacisnij(Lista(fm), Keys.Escape);
             Assert.True(fm.IsDisposed);
         }
     }

@@ -72,6 +72,31 @@ namespace SelroTro.Slowniki.Tests
         /// <summary>Types the number into a number box's text, as the keyboard does.</summary>
         public static void Wpisz(object o, string pole, decimal liczba) => Pole<NumericUpDown>(o, pole).Controls.OfType<TextBox>().Single().Text = liczba.ToString();
 
+        /// <summary>Opens the dictionary's editor inside a new main window, as a click on its entry does.</summary>
+        public static T Otworz<T>(string wpis) where T : Form
+        {
+            FmSlowniki fm = new FmSlowniki(null);
+            fm.Show();
+            Pole<ListView>(fm, "lvSlowniki").Items.Cast<ListViewItem>().Single(i => i.Text == wpis).Selected = true;
+            Wywolaj(fm, "lvSlowniki_Click", null, EventArgs.Empty);
+            return fm.Controls.OfType<T>().Single();
+        }
+
+        /// <summary>
+        /// Presses the key in the control (in a list's own rows), through the program's message loop
+        /// as a key press from the keyboard reaches it.
+        /// </summary>
+        public static void Nacisnij(Control c, Keys klawisz)
+        {
+            if (c is ContainerListView)
+                c = c.Controls.OfType<ListView>().Single();
+            c.Focus();
+            MethodInfo wyslij = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethods(Wszystkie)
+                .First(m => m.Name == "PostMessage" && m.GetParameters().Length == 4);
+            wyslij.Invoke(null, new object[] { c.Handle, Enum.ToObject(wyslij.GetParameters()[1].ParameterType, 0x100), (IntPtr)(int)klawisz, IntPtr.Zero });
+            Application.DoEvents();
+        }
+
         /// <summary>Clicks a form's button or tool-strip button held in the named field.</summary>
         public static void Kliknij(object o, string pole)
         {

@@ -78,18 +78,21 @@ namespace SelroTro.Slowniki.Tests
         }
 
         [Fact]
-        public void EscapeZamykaEdytorPotemOkno()
+        public void EscapeZamykaKazdyEdytorPotemOkno()
         {
             FmSlowniki fm = Otworz();
-            Kliknij(fm, "Waluty");
-
-            Pomoc.Wywolaj(fm, "FmSlowniki_KeyDown", null, new KeyEventArgs(Keys.Escape));
-            Assert.Empty(Edytory(fm));
+            foreach (string wpis in Wpisy(fm))
+            {
+                Kliknij(fm, wpis);
+                Form edytor = Edytory(fm).Single();
+                Pomoc.Nacisnij(edytor.ActiveControl ?? edytor, Keys.Escape);
+                Assert.True(edytor.IsDisposed, wpis);
+                Assert.Empty(Edytory(fm));
+            }
             Assert.False(fm.IsDisposed);
 
-            Pomoc.Wywolaj(fm, "FmSlowniki_KeyDown", null, new KeyEventArgs(Keys.Escape));
+            Pomoc.Nacisnij(Lista(fm), Keys.Escape);
             Assert.True(fm.IsDisposed);
-            Assert.True(fm.KeyPreview);
         }
     }
 }

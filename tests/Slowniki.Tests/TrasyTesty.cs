@@ -33,12 +33,14 @@ namespace SelroTro.Slowniki.Tests
         /// Two routes, two deliveries; ALFA is served by WAW (Poranna, Mon+Wed) and KRK (Wieczorna,
         /// Sat), BETA by WAW (Poranna, Fri).
         /// </summary>
-        private FmTrasy Otworz()
+        private FmTrasy Otworz(bool wOknie = false)
         {
             Baza.Wykonaj("INSERT INTO trasy (tr_id, symbol, nazwa, opis, priorytet, przewoznik, koszt_transportu) VALUES (1, 'WAW', 'Warszawa', '', '1', 'DPD', 'N'), (2, 'KRK', 'Kraków', '', '2', 'GLS', 'T');"
                 + " INSERT INTO dostawy (dost_id, nazwa, godzina, dzien, opis, rodzaj, symbol) VALUES (1, 'Poranna', '08:00', 21, '', 'W', 'D'), (2, 'Wieczorna', '18:00', 32, '', 'K', 'K');"
                 + " INSERT INTO kontrahenci (kontr_id, skrot, trasa_kod) VALUES (1, 'ALFA', 'WAW-D-13 KRK-K-6'), (2, 'BETA', 'WAW-D-5');"
                 + " INSERT INTO kontrahenci_dostawy (kontr_id, dost_id, tr_id, dzien) VALUES (1, 1, 1, 5), (1, 2, 2, 32), (2, 1, 1, 16);");
+            if (wOknie)
+                return Pomoc.Otworz<FmTrasy>("Trasy i dostawy");
             FmTrasy fm = new FmTrasy();
             fm.Show();
             return fm;
@@ -236,21 +238,21 @@ namespace SelroTro.Slowniki.Tests
         [Fact]
         public void FiltrKazdejListyAEscapeCzysciGoPotemZamyka()
         {
-            FmTrasy fm = Otworz();
+            FmTrasy fm = Otworz(true);
 
             Pomoc.Pole<FilterTextBox>(fm, "filterTextBox1").Text = "kr";
             Assert.Equal(new[] { "KRK" }, Widoczne(fm, "clvTrasa"));
-            Pomoc.Wywolaj(fm, "clvTrasa_KeyDown", null, new KeyEventArgs(Keys.Escape));
+            Pomoc.Nacisnij(Pomoc.Pole<ContainerListView>(fm, "clvTrasa"), Keys.Escape);
             Assert.Equal(2, Widoczne(fm, "clvTrasa").Length);
 
             Pomoc.Pole<FilterTextBox>(fm, "filterTextBox2").Text = "wiecz";
             Assert.Equal(new[] { "Wieczorna" }, Widoczne(fm, "clvDostawa"));
-            Pomoc.Wywolaj(fm, "clvDostawa_KeyDown", null, new KeyEventArgs(Keys.Escape));
+            Pomoc.Nacisnij(Pomoc.Pole<ContainerListView>(fm, "clvDostawa"), Keys.Escape);
             Assert.Equal("", Pomoc.Pole<FilterTextBox>(fm, "filterTextBox2").Text);
             Assert.Equal(2, Widoczne(fm, "clvDostawa").Length);
-            Assert.True(fm.Visible);
+            Assert.False(fm.IsDisposed);
 
-            Pomoc.Wywolaj(fm, "clvDostawa_KeyDown", null, new KeyEventArgs(Keys.Escape));
+            Pomoc.Nacisnij(Pomoc.Pole<ContainerListView>(fm, "clvDostawa"), Keys.Escape);
             Assert.True(fm.IsDisposed);
         }
 

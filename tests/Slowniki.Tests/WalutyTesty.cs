@@ -18,9 +18,11 @@ namespace SelroTro.Slowniki.Tests
 
         private static ContainerListViewItem Wiersz(FmWaluty fm, string symbol) => Lista(fm).Items.First(i => i.Text == symbol);
 
-        private FmWaluty Otworz()
+        private FmWaluty Otworz(bool wOknie = false)
         {
             Baza.Wykonaj("INSERT INTO waluty (nr_waluty, symbol, panstwo, aktywna, domyslna) VALUES (2, 'EUR', 'Unia', 'T', 'N'), (3, 'USD', 'USA', 'N', 'N')");
+            if (wOknie)
+                return Pomoc.Otworz<FmWaluty>("Waluty");
             FmWaluty fm = new FmWaluty();
             fm.Show();
             return fm;
@@ -104,18 +106,18 @@ namespace SelroTro.Slowniki.Tests
         [Fact]
         public void FiltrZawezaListeAEscapeCzysciGoIZamyka()
         {
-            FmWaluty fm = Otworz();
+            FmWaluty fm = Otworz(true);
             FilterTextBox filtr = Pomoc.Pole<FilterTextBox>(fm, "filterTextBox1");
 
             filtr.Text = "us";
             Assert.Equal(new[] { "USD" }, Widoczne(fm));
 
-            Pomoc.Wywolaj(fm, "clvWaluty_KeyDown", null, new KeyEventArgs(Keys.Escape));
+            Pomoc.Nacisnij(Lista(fm), Keys.Escape);
             Assert.Equal("", filtr.Text);
             Assert.Equal(3, Widoczne(fm).Length);
-            Assert.True(fm.Visible);
+            Assert.False(fm.IsDisposed);
 
-            Pomoc.Wywolaj(fm, "clvWaluty_KeyDown", null, new KeyEventArgs(Keys.Escape));
+            Pomoc.Nacisnij(Lista(fm), Keys.Escape);
             Assert.True(fm.IsDisposed);
         }
 
