@@ -106,12 +106,9 @@ namespace SelroTro.Slowniki
             }
             // After each reload the first visible row is selected, so Return or edit acts on it.
             if (clvTrasa.FirstVisibleItem != null) clvTrasa.FirstVisibleItem.Selected = true;
-            // With no rows, the edit and delete toolbar buttons are disabled.
-            if (clvTrasa.Items.Count == 0)
-            {
-                btEdytuj.Enabled = false;
-                btUsun.Enabled = false;
-            }
+            // The edit and delete toolbar buttons are enabled only while the list has rows.
+            btEdytuj.Enabled = clvTrasa.Items.Count != 0;
+            btUsun.Enabled = btEdytuj.Enabled;
             clvTrasa.EndUpdate();
         }
 
@@ -143,11 +140,8 @@ namespace SelroTro.Slowniki
             }
 
             if (clvDostawa.FirstVisibleItem != null) clvDostawa.FirstVisibleItem.Selected = true;
-            if (clvDostawa.Items.Count == 0)
-            {
-                btEdytujDost.Enabled = false;
-                btUsunDost.Enabled = false;
-            }
+            btEdytujDost.Enabled = clvDostawa.Items.Count != 0;
+            btUsunDost.Enabled = btEdytujDost.Enabled;
             clvDostawa.EndUpdate();
         }
 

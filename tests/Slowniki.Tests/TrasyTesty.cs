@@ -106,6 +106,29 @@ namespace SelroTro.Slowniki.Tests
         }
 
         [Fact]
+        public void EdycjaIUsuniecieWlaczoneGdyListaMaWiersze()
+        {
+            FmTrasy fm = new FmTrasy();
+            fm.Show();
+            string[] przyciski = { "btEdytuj", "btUsun", "btEdytujDost", "btUsunDost" };
+            Assert.All(przyciski, p => Assert.False(Pomoc.Pole<ToolStripItem>(fm, p).Enabled));
+
+            Pomoc.Odpowiedz<FmEdycjaTrasa>(d =>
+            {
+                Pomoc.Pole<TextBox>(d, "edSymbol").Text = "GDA";
+                Pomoc.Kliknij(d, "btZapisz");
+            });
+            Pomoc.Kliknij(fm, "btDodaj");
+            Pomoc.Odpowiedz<FmEdytujDostawy>(d =>
+            {
+                Pomoc.Pole<TextBox>(d, "edNazwa").Text = "Nocna";
+                Pomoc.Kliknij(d, "btZapisz");
+            });
+            Pomoc.Kliknij(fm, "btDodajDost");
+            Assert.All(przyciski, p => Assert.True(Pomoc.Pole<ToolStripItem>(fm, p).Enabled));
+        }
+
+        [Fact]
         public void ZmianaSymboluTrasyPrzebudowujeKodTrasyJejKontrahentow()
         {
             FmTrasy fm = Otworz();
