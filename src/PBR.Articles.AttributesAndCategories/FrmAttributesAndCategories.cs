@@ -63,6 +63,8 @@ namespace PBR.Articles.AttributesAndCategories.GUI.Forms
                 foreach (AttributeDto atrybut in zw.GetAllAttributes())
                     clbAtrybuty.Items.Add(atrybut, nalezace.Contains(atrybut.AttributeId));
             }
+            // Mono draws an added row before its tick is set and does not draw the tick after.
+            clbAtrybuty.Invalidate();
             wczytywanie = false;
         }
 

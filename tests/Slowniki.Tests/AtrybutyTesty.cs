@@ -1,3 +1,5 @@
+using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using PBR.Articles.AttributesAndCategories.GUI.Forms;
@@ -126,6 +128,38 @@ namespace SelroTro.Slowniki.Tests
             Assert.Equal("Podana kategoria już istnieje!", Pomoc.Komunikaty.Single());
             Assert.Equal(new[] { "Buty", "Odzież" }, Nazwy(kategorie));
             Assert.Equal("Odzież", kategorie.SelectedItem.ToString());
+        }
+
+        /// <summary>The rows whose check box shows a tick on the screen.</summary>
+        private static string[] Widoczne(CheckedListBox lista)
+        {
+            for (DateTime koniec = DateTime.Now.AddSeconds(0.5); DateTime.Now < koniec;)
+                Application.DoEvents();
+            return Enumerable.Range(0, lista.Items.Count).Where(i =>
+            {
+                Rectangle wiersz = lista.RectangleToScreen(lista.GetItemRectangle(i));
+                using (Bitmap obraz = new Bitmap(wiersz.Height, wiersz.Height))
+                {
+                    using (Graphics g = Graphics.FromImage(obraz))
+                        g.CopyFromScreen(wiersz.Location, Point.Empty, obraz.Size);
+                    // The tick is the dark mark inside the box's border.
+                    return Enumerable.Range(4, obraz.Width - 8).Any(x => Enumerable.Range(4, obraz.Height - 8).Any(y => obraz.GetPixel(x, y).GetBrightness() < 0.3f));
+                }
+            }).Select(i => lista.Items[i].ToString()).ToArray();
+        }
+
+        [Fact]
+        public void PoZmianieKategoriiWidacJejZapisaneAtrybuty()
+        {
+            Zainicjuj();
+            Baza.Wykonaj("INSERT INTO kategorie (nr_kategorii, nazwa) VALUES (1, 'Buty'), (2, 'Odzież');"
+                + " INSERT INTO kategorie_atrybuty (nr_kategorii, nr_atrybutu) VALUES (1, 2), (2, 1)");
+            FrmAttributesAndCategories fm = Pomoc.Otworz<FrmAttributesAndCategories>("Atrybuty i Kategorie");
+            CheckedListBox atrybuty = Pomoc.Pole<CheckedListBox>(fm, "clbAtrybuty");
+            Assert.Equal(new[] { "Kolor" }, Widoczne(atrybuty));
+
+            Pomoc.Pole<ListBox>(fm, "lbKategorie").SelectedIndex = 1;
+            Assert.Equal(new[] { "Rozmiar" }, Widoczne(atrybuty));
         }
 
         [Fact]
