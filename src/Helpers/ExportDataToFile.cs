@@ -46,9 +46,9 @@ namespace SelroTro.Slowniki.Helpers
                     return;
 
                 data = GetRawDataFromFile(ofd);
-                // Lower-cased so the ".csv" replace in SaveFaultedRecords also matches "DANE.CSV",
-                // giving "dane_bledy.csv".
-                filename = ofd.FileName.ToLower();
+                // The file name is lower-cased so the ".csv" replace in SaveFaultedRecords also
+                // matches "DANE.CSV", giving "dane_bledy.csv"; the folder stays as chosen.
+                filename = Path.Combine(Path.GetDirectoryName(ofd.FileName), Path.GetFileName(ofd.FileName).ToLower());
             }
 
             List<string> lackOfPosition = new List<string>();
