@@ -7,4 +7,4 @@ dotnet build -nologo -v q tests/Slowniki.Tests/Slowniki.Tests.csproj
 mkdir -p ~/Desktop
 runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48)
 out=tests/Slowniki.Tests/bin/Debug/net48
-xvfb-run -a mono "$runner/xunit.console.exe" "$out/Slowniki.Tests.dll" -noshadow -parallel none "$@"
+LANG=pl_PL.UTF-8 xvfb-run -a mono "$runner/xunit.console.exe" "$out/Slowniki.Tests.dll" -noshadow -parallel none "$@"

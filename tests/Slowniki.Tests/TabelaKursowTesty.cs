@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -73,6 +74,9 @@ namespace SelroTro.Slowniki.Tests
 
         private static string[] Wiersze(ContainerListView clv, int kolumna) => clv.Items.Select(i => i.SubItems[kolumna].Text.Trim()).ToArray();
 
+        /// <summary>A rate as the list shows it: in the culture's format, or "1.0000" for a table without the currency.</summary>
+        private static decimal Liczba(string tekst) => decimal.Parse(tekst.Replace(',', '.'), CultureInfo.InvariantCulture);
+
         private static void Zaznacz(ContainerListView clv, string tekst) => clv.Items.First(i => i.Text == tekst).Selected = true;
 
         private static void Zakladka(FmTabelaKursow fm, string nazwa) => Pomoc.Pole<TabControl>(fm, "TcTabKursow").SelectedTab = Pomoc.Pole<TabPage>(fm, nazwa);
@@ -87,20 +91,20 @@ namespace SelroTro.Slowniki.Tests
 
             Assert.Equal(new[] { "251/A/NBP/2023", "250/A/NBP/2023" }, Wiersze(Tabele(fm), 0));
             Assert.Equal(new DateTime(2023, 12, 29).ToShortDateString(), Tabele(fm).Items[0].SubItems[1].Text);
-            Assert.Equal(new[] { 4.348m, 4.3395m }, Wiersze(Tabele(fm), 2).Select(decimal.Parse));
+            Assert.Equal(new[] { 4.348m, 4.3395m }, Wiersze(Tabele(fm), 2).Select(Liczba));
             Assert.Equal(new[] { "EUR", "PLN", "USD" }, Wiersze(Kursy(fm), 0));
-            Assert.Equal(new[] { 4.348m, 1m, 1m }, Wiersze(Kursy(fm), 1).Select(decimal.Parse));
+            Assert.Equal(new[] { 4.348m, 1m, 1m }, Wiersze(Kursy(fm), 1).Select(Liczba));
 
             Zaznacz(Tabele(fm), "250/A/NBP/2023");
-            Assert.Equal(new[] { 4.3395m, 1m, 3.9432m }, Wiersze(Kursy(fm), 1).Select(decimal.Parse));
+            Assert.Equal(new[] { 4.3395m, 1m, 3.9432m }, Wiersze(Kursy(fm), 1).Select(Liczba));
 
             Pomoc.Pole<ComboBox>(fm, "cBWalutaDomyslna").SelectedValue = 3;
-            Assert.Equal(new[] { 1m, 3.9432m }, Wiersze(Tabele(fm), 2).Select(decimal.Parse));
+            Assert.Equal(new[] { 1m, 3.9432m }, Wiersze(Tabele(fm), 2).Select(Liczba));
 
             Zakladka(fm, "pageExport");
             Assert.Equal(new[] { "5/B/2023" }, Wiersze(Tabele(fm), 0));
-            Assert.Equal(new[] { 1m }, Wiersze(Tabele(fm), 2).Select(decimal.Parse));
-            Assert.Equal(new[] { 4.4m, 1m, 1m }, Wiersze(Kursy(fm), 1).Select(decimal.Parse));
+            Assert.Equal(new[] { 1m }, Wiersze(Tabele(fm), 2).Select(Liczba));
+            Assert.Equal(new[] { 4.4m, 1m, 1m }, Wiersze(Kursy(fm), 1).Select(Liczba));
 
             Zakladka(fm, "pageDetal");
             Assert.Empty(Tabele(fm).Items);
@@ -116,7 +120,7 @@ namespace SelroTro.Slowniki.Tests
             data.Value = new DateTime(2024, 1, 2);
             Pomoc.Kliknij(fm, "btPobierz");
             Assert.Equal("001/A/NBP/2024", Tabele(fm).Items[0].Text);
-            Assert.Equal(new[] { 4.3434m, 1m, 3.9432m }, Wiersze(Kursy(fm), 1).Select(decimal.Parse));
+            Assert.Equal(new[] { 4.3434m, 1m, 3.9432m }, Wiersze(Kursy(fm), 1).Select(Liczba));
             Assert.Equal(2L, Baza.Wartosc("SELECT count(*) FROM kursy_walut k JOIN tabele_kursow t ON t.id_tabeli = k.id_tabeli WHERE t.numer = '001/A/NBP/2024'"));
 
             data.Value = new DateTime(2024, 1, 1);
@@ -199,7 +203,7 @@ namespace SelroTro.Slowniki.Tests
             });
             Pomoc.Kliknij(fm, "btEdytujKurs");
             Assert.Equal(3.95m, Kurs("251/A/NBP/2023", 3));
-            Assert.Equal(new[] { 4.348m, 1m, 3.95m }, Wiersze(Kursy(fm), 1).Select(decimal.Parse));
+            Assert.Equal(new[] { 4.348m, 1m, 3.95m }, Wiersze(Kursy(fm), 1).Select(Liczba));
 
             Zaznacz(Kursy(fm), "EUR");
             Pomoc.Odpowiedz<FmEdycjaKursu>(d =>

@@ -30,14 +30,14 @@ namespace SelroTro.Slowniki.Tests
         private static object Wartosc(string sql) => Baza.Wartosc(sql);
 
         /// <summary>
-        /// Two routes, two deliveries; ALFA is served by WAW (Poranna, Mon+Wed) and KRK (Wieczorna,
+        /// Two routes, two deliveries; WIŚNIEWSKI is served by WAW (Poranna, Mon+Wed) and KRK (Wieczorna,
         /// Sat), BETA by WAW (Poranna, Fri).
         /// </summary>
         private FmTrasy Otworz(bool wOknie = false)
         {
             Baza.Wykonaj("INSERT INTO trasy (tr_id, symbol, nazwa, opis, priorytet, przewoznik, koszt_transportu) VALUES (1, 'WAW', 'Warszawa', '', '1', 'DPD', 'N'), (2, 'KRK', 'Kraków', '', '2', 'GLS', 'T');"
                 + " INSERT INTO dostawy (dost_id, nazwa, godzina, dzien, opis, rodzaj, symbol) VALUES (1, 'Poranna', '08:00', 21, '', 'W', 'D'), (2, 'Wieczorna', '18:00', 32, '', 'K', 'K');"
-                + " INSERT INTO kontrahenci (kontr_id, skrot, trasa_kod) VALUES (1, 'ALFA', 'WAW-D-13 KRK-K-6'), (2, 'BETA', 'WAW-D-5');"
+                + " INSERT INTO kontrahenci (kontr_id, skrot, trasa_kod) VALUES (1, 'WIŚNIEWSKI', 'WAW-D-13 KRK-K-6'), (2, 'BETA', 'WAW-D-5');"
                 + " INSERT INTO kontrahenci_dostawy (kontr_id, dost_id, tr_id, dzien) VALUES (1, 1, 1, 5), (1, 2, 2, 32), (2, 1, 1, 16);");
             if (wOknie)
                 return Pomoc.Otworz<FmTrasy>("Trasy i dostawy");
@@ -249,13 +249,13 @@ namespace SelroTro.Slowniki.Tests
             Zaznacz(fm, "clvTrasa", "WAW");
             Pomoc.OdpowiedzPlik(plik);
             Pomoc.Kliknij(fm, "btEksportTrasy");
-            Assert.Equal(new[] { "1;ALFA;WAW-D-13 KRK-K-6", "2;BETA;WAW-D-5" }, File.ReadAllLines(plik));
+            Assert.Equal(new[] { "2;BETA;WAW-D-5", "1;WIŚNIEWSKI;WAW-D-13 KRK-K-6" }, File.ReadAllLines(plik));
             File.Delete(plik);
 
             Zaznacz(fm, "clvDostawa", "Wieczorna");
             Pomoc.OdpowiedzPlik(plik);
             Pomoc.Kliknij(fm, "btEksportDost");
-            Assert.Equal(new[] { "1;ALFA;WAW-D-13 KRK-K-6" }, File.ReadAllLines(plik));
+            Assert.Equal(new[] { "1;WIŚNIEWSKI;WAW-D-13 KRK-K-6" }, File.ReadAllLines(plik));
         }
 
         [Fact]
