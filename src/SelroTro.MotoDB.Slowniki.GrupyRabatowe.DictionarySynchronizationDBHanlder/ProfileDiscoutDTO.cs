@@ -3,14 +3,10 @@ namespace SelroTro.MotoDB.Slowniki.GrupyRabatowe.DictionarySynchronizationDBHanl
     /// <summary>One plain group–profile value read for a dictionary synchronisation.</summary>
     public class ProfileDiscoutDTO
     {
-        public int NrGrupyRabatowej { get; }
-        public int NrProfilu { get; }
         public float Wartosc { get; }
 
         public ProfileDiscoutDTO(int nrGrupyRabatowej, int nrProfilu, float wartosc)
         {
-            NrGrupyRabatowej = nrGrupyRabatowej;
-            NrProfilu = nrProfilu;
             Wartosc = wartosc;
         }
     }

@@ -39,7 +39,7 @@ namespace SelroTro.ObiektyDanych
             CLArtykul artykul = new CLArtykul { NrMagazynu = nrMagazynu };
             if (daneMagazynowe)
                 foreach (DataRow dr in Baza.Tabela("SELECT * FROM artykuly_magazyny WHERE nr_artykulu = @p0", nrArtykulu).Rows)
-                    artykul.Magazyny[dr["nr_magazynu"].ToInt()] = new CLDaneMagazynowe(dr);
+                    artykul.Magazyny[dr["nr_magazynu"].ToInt()] = new CLDaneMagazynowe();
             return artykul;
         }
 

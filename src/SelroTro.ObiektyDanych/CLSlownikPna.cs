@@ -38,16 +38,15 @@ namespace SelroTro.ObiektyDanych
                 pna.Pna, pna.Miejscowosc, pna.Gmina, pna.Powiat, pna.Wojewodztwo) == 1;
         }
 
-        /// <summary>Only the user's own codes change; the imported ones are left as they are.</summary>
         public bool EdytujPna(CLPna pna)
         {
-            return Baza.Wykonaj("UPDATE pna SET pna = @p1, miejscowosc = @p2, gmina = @p3, powiat = @p4, wojewodztwo = @p5 WHERE pna_id = @p0 AND import <> 'T'",
+            return Baza.Wykonaj("UPDATE pna SET pna = @p1, miejscowosc = @p2, gmina = @p3, powiat = @p4, wojewodztwo = @p5 WHERE pna_id = @p0",
                 pna.PnaId, pna.Pna, pna.Miejscowosc, pna.Gmina, pna.Powiat, pna.Wojewodztwo) == 1;
         }
 
         public bool UsunPna(CLPna pna)
         {
-            return Baza.Wykonaj("DELETE FROM pna WHERE pna_id = @p0 AND import <> 'T'", pna.PnaId) == 1;
+            return Baza.Wykonaj("DELETE FROM pna WHERE pna_id = @p0", pna.PnaId) == 1;
         }
     }
 }

@@ -22,7 +22,7 @@ namespace SelroTro.Ogolne
                 {
                     int tab = linia.IndexOf('\t');
                     if (tab > 0 && int.TryParse(linia.Substring(0, tab), out int numer))
-                        wczytane[numer] = linia.Substring(tab + 1).Replace("\\n", "\n");
+                        wczytane[numer] = linia.Substring(tab + 1);
                 }
                 teksty = wczytane;
             }

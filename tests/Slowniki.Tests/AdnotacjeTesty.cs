@@ -91,7 +91,7 @@ namespace SelroTro.Slowniki.Tests
             Pomoc.Odpowiedz<FmEdycjaAdnotacje>(d =>
             {
                 Pomoc.Pole<TextBox>(d, "edNazwa").Text = "Euro";
-                Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+                Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
                 Pomoc.Kliknij(d, "btZapisz");
             });
             Pomoc.Kliknij(fm, "btDodaj");

@@ -70,7 +70,7 @@ namespace SelroTro.Slowniki.Tests
             fm.Show();
 
             Wpisz("Kolor");
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Kliknij(fm, "btAdd");
             Assert.Equal("Podany atrybut już istnieje!", Pomoc.Komunikaty.Single());
             Assert.Equal(2L, Baza.Wartosc("SELECT count(*) FROM atrybuty"));
@@ -101,7 +101,7 @@ namespace SelroTro.Slowniki.Tests
             Assert.Equal(new[] { "Ubrania" }, Nazwy(Pomoc.Pole<ListBox>(fm, "lbKategorie")));
             Assert.Equal(new[] { "Kolor" }, Zaznaczone(fm));
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Kliknij(fm, "btUsun");
             Assert.Equal("Czy usunąć kategorię Ubrania?", Pomoc.Komunikaty.Single());
             Assert.Empty(Pomoc.Pole<ListBox>(fm, "lbKategorie").Items);
@@ -123,7 +123,7 @@ namespace SelroTro.Slowniki.Tests
             Assert.Equal(new[] { "Kolor" }, Zaznaczone(fm));
 
             Wpisz("Buty");
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Kliknij(fm, "btEdytuj");
             Assert.Equal("Podana kategoria już istnieje!", Pomoc.Komunikaty.Single());
             Assert.Equal(new[] { "Buty", "Odzież" }, Nazwy(kategorie));

@@ -103,7 +103,7 @@ namespace SelroTro.Slowniki.Tests
                     Pomoc.Kliknij(d2, "btZapisz");
                 });
             });
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Kliknij(fm, "btDodaj");
 
             Assert.Equal("Faktor o nazwie Marża już istnieje. Czy poprawić wprowadzone dane?", Pomoc.Komunikaty.Single());
@@ -133,12 +133,12 @@ namespace SelroTro.Slowniki.Tests
             FmFaktorzy fm = Otworz();
 
             Wiersz(fm, "Rabat").Selected = true;
-            Pomoc.OdpowiedzKomunikat(DialogResult.No);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.No);
             Pomoc.Kliknij(fm, "btUsun");
             Assert.Equal("Czy usunąć faktora Rabat?", Pomoc.Komunikaty.Single());
             Assert.Equal(2, Lista(fm).Items.Count);
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Wywolaj(fm, "FmFaktorzy_KeyDown", null, new KeyEventArgs(Keys.Delete));
             Assert.Equal(new[] { "Marża" }, Widoczne(fm));
             Assert.Null(Nazwa(2));
@@ -151,7 +151,7 @@ namespace SelroTro.Slowniki.Tests
 
             Wiersz(fm, "Rabat").Selected = true;
             Wpisz("Marża");
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Kliknij(fm, "btEdytuj");
             Assert.Equal("Nie udało się zapisać zmian faktora", Pomoc.Komunikaty.Single());
             Assert.Equal("Rabat", Nazwa(2));

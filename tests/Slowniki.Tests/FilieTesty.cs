@@ -79,7 +79,7 @@ namespace SelroTro.Slowniki.Tests
             Pomoc.Odpowiedz<FmEdycjaFilii>(d =>
             {
                 Pomoc.Pole<TextBox>(d, "edSkrot").Text = "BIAL";
-                Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+                Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
                 Pomoc.Kliknij(d, "btZapisz");
                 Assert.True(d.Visible);
                 Pomoc.Kliknij(d, "btAnuluj");
@@ -96,11 +96,11 @@ namespace SelroTro.Slowniki.Tests
             FmFilie fm = Otworz();
             Lista(fm).SetItemSelected(Wiersz(fm, "BIAL"), true, true, true);
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.No);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.No);
             Pomoc.Kliknij(fm, "btUsun");
             Assert.Equal(2, Lista(fm).Items.Count);
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Kliknij(fm, "btUsun");
 
             Assert.Equal("Czy usunąć wybraną filię?", Pomoc.Komunikaty.Last());

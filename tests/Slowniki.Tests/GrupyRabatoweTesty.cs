@@ -183,7 +183,7 @@ namespace SelroTro.Slowniki.Tests
             FmGrupyRabatowe_KsztaltowanieCeny fm = Otworz();
             Assert.Equal(Color.Blue, Wiersz(fm, "Narzędzia").ForeColor);
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Kliknij(fm, "btPotwierdzNoweGrupyRabatowe");
 
             Assert.Equal("Pamiętaj - możesz przepiąć część towaru do nowych grup rabatowych", Pomoc.Komunikaty.Single());
@@ -206,8 +206,8 @@ namespace SelroTro.Slowniki.Tests
                 "Chemia>Kleje>Szybka>cena od 0 do 50 ;10,00", "Chemia>Kleje>Wolna;10,00", "Narzędzia;0.00" }, wiersze);
 
             File.WriteAllLines(plik, new[] { wiersze[0], "Chemia>Kleje>Wolna;4.5", "Nieznana;3" }, Encoding.Default);
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
-            Pomoc.OdpowiedzPlik(plik, () => Pomoc.OdpowiedzKomunikat(DialogResult.OK));
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
+            Pomoc.OdpowiedzPlik(plik, () => Pomoc.OdpowiedzKomunikaty(DialogResult.OK));
             Pomoc.Kliknij(fm, "btImport");
 
             Assert.StartsWith("Czy zaimportować z pliku CSV wartości kolumny: Hurt", Pomoc.Komunikaty[0]);
@@ -235,7 +235,7 @@ namespace SelroTro.Slowniki.Tests
                 lista.Items.First(i => i.Text == "Detal").Selected = true;
                 Assert.Equal("D", Pomoc.Pole<ComboBox>(d, "cbZnacznik").Text);
                 Pomoc.Pole<TextBox>(d, "edNazwa").Text = "Hurt";
-                Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+                Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
                 Pomoc.Kliknij(d, "btZmien");
 
                 Pomoc.Pole<TextBox>(d, "edNazwa").Text = "Detal sklepowy";
@@ -243,7 +243,7 @@ namespace SelroTro.Slowniki.Tests
                 Pomoc.Kliknij(d, "btZmien");
 
                 lista.Items.First(i => i.Text == "Hurt").Selected = true;
-                Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+                Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
                 Pomoc.Kliknij(d, "btUsun");
                 Pomoc.Kliknij(d, "btZamknij");
             });
@@ -278,7 +278,7 @@ namespace SelroTro.Slowniki.Tests
 
             Wiersz(fm, "Chemia").Text = "Chemia budowlana";
             Wiersz(fm, "Chemia budowlana", "Kleje").Text = "Kleje i silikony";
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Wywolaj(fm, "synchronizeDictionary_Click", null, EventArgs.Empty);
 
             Assert.Equal("Zakończono synchronizację", Pomoc.Komunikaty.Single());
@@ -301,7 +301,7 @@ namespace SelroTro.Slowniki.Tests
             {
                 Pomoc.Pole<TextBox>(d, "edNazwa").Text = nazwa;
                 if (odmowa)
-                    Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+                    Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
                 Pomoc.Kliknij(d, "btZapisz");
             });
         }

@@ -78,7 +78,7 @@ namespace SelroTro.Slowniki.Tests
         {
             FmJednostkaMiary fm = Otworz();
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Edytuj(fm, null, "kg", false, true);
 
             Assert.Equal("Jednostka miary o podanej nazwie już istnieje", Pomoc.Komunikaty.Single());
@@ -111,7 +111,7 @@ namespace SelroTro.Slowniki.Tests
         {
             FmJednostkaMiary fm = Otworz();
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Edytuj(fm, "op", "kg", false, false);
 
             Assert.Equal("Nie udało się zapisać zmian jednostki miary", Pomoc.Komunikaty.Single());
@@ -124,12 +124,12 @@ namespace SelroTro.Slowniki.Tests
             FmJednostkaMiary fm = Otworz();
             Wiersz(fm, "kg").Selected = true;
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.No);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.No);
             Pomoc.Kliknij(fm, "btUsun");
             Assert.Equal("Czy usunąć jednostkę miary kg?", Pomoc.Komunikaty.Single());
             Assert.Contains(Lista(fm).Items, i => i.Text == "kg");
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Kliknij(fm, "btUsun");
             Assert.Equal(new[] { "op", "szt" }, Lista(fm).Items.Select(i => i.Text));
             Assert.Equal(2L, Baza.Wartosc("SELECT count(*) FROM jednostki_miary"));

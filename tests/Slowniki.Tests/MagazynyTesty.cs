@@ -51,7 +51,7 @@ namespace SelroTro.Slowniki.Tests
             Assert.Equal("Hurtownia", Baza.Wartosc("SELECT nazwa FROM magazyny WHERE nr_magazynu = 2"));
             Assert.Equal("Hurtownia", Lista(fm, "clvMagazyny").SelectedItems[0].SubItems[1].Text);
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Kliknij(fm, "btUsun");
             Assert.Equal("Czy usunąć magazyn Hurtownia?", Pomoc.Komunikaty.Single());
             Assert.Equal(new[] { "1|Główny" }, Wiersze(fm, "clvMagazyny"));
@@ -71,10 +71,10 @@ namespace SelroTro.Slowniki.Tests
             Pomoc.Wywolaj(fm, "clvRotacje_KeyDown", null, new KeyEventArgs(Keys.Return));
             Assert.Equal("Bardzo szybka", Baza.Wartosc("SELECT nazwa FROM rotacje WHERE nr_rotacji = 1"));
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.No);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.No);
             Pomoc.Kliknij(fm, "btUsun");
             Assert.Equal(3L, Baza.Wartosc("SELECT count(*) FROM rotacje"));
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Kliknij(fm, "btUsun");
             Assert.Equal(new[] { "2|Wolna", "3|Średnia" }, Wiersze(fm, "clvRotacje"));
 
@@ -99,12 +99,12 @@ namespace SelroTro.Slowniki.Tests
 
             // A branch that is not a branch number is refused.
             Edycja(new[] { "Kasa główna", "5" }, "Kasa główna", "piąta");
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Kliknij(fm, "btEdytuj");
             Assert.Equal("Wystąpił błąd podczas edycji kasy. Filia musi być numerem filii.", Pomoc.Komunikaty.Single());
             Assert.Equal(5L, Baza.Wartosc("SELECT nr_filii FROM kasy WHERE nr_kasy = 1"));
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Kliknij(fm, "btUsun");
             Assert.Empty(Wiersze(fm, "clvKasy"));
         }
@@ -122,7 +122,7 @@ namespace SelroTro.Slowniki.Tests
 
             Lista(fm, "clvKodyGTU").Items[0].Selected = true;
             Edycja(new[] { "GTU_01", "Napoje alkoholowe" }, "GTU_02");
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Kliknij(fm, "btEdytuj");
             Assert.Equal("Wystąpił błąd podczas edycji kodu GTU. Kod nie może się powtarzać.", Pomoc.Komunikaty.Single());
 
@@ -130,7 +130,7 @@ namespace SelroTro.Slowniki.Tests
             Pomoc.Wywolaj(fm, "clvKodyGTU_DoubleClick", null, null);
             Assert.Equal(new[] { "GTU_01|Alkohol", "GTU_02|Paliwa" }, Wiersze(fm, "clvKodyGTU"));
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Kliknij(fm, "btUsun");
             Assert.Equal("Czy usunąć kod GTU_01?", Pomoc.Komunikaty.Last());
             Assert.Equal(new[] { "GTU_02|Paliwa" }, Wiersze(fm, "clvKodyGTU"));
@@ -144,7 +144,7 @@ namespace SelroTro.Slowniki.Tests
             Pomoc.Odpowiedz<FmEdycjaPozycjiSlownika>(d =>
             {
                 Pomoc.Pole<TextBox>(d, "edPole1").Text = "  ";
-                Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+                Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
                 Pomoc.Kliknij(d, "btZapisz");
                 Assert.True(d.Visible);
                 Pomoc.Kliknij(d, "btAnuluj");

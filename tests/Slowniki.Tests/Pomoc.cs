@@ -113,9 +113,6 @@ namespace SelroTro.Slowniki.Tests
             Czekaj(f => f is T, f => akcja((T)f));
         }
 
-        /// <summary>The next message box is answered with the result, and its text is kept in Komunikaty.</summary>
-        public static void OdpowiedzKomunikat(DialogResult wynik) => OdpowiedzKomunikaty(wynik);
-
         /// <summary>
         /// The next file dialog gets the file name typed in and is confirmed; potem runs first,
         /// to answer the dialog that follows it.

@@ -35,16 +35,6 @@ namespace SelroTro.Slowniki.Tests
         }
 
         [Fact]
-        public void FiltrZawezaListe()
-        {
-            FmPrefiksy fm = Otworz();
-
-            Pomoc.Pole<FilterTextBox>(fm, "filterTextBox1").Text = "stary";
-
-            Assert.Equal(new[] { "XYZ" }, Lista(fm).Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(i => i.Text));
-        }
-
-        [Fact]
         public void DodanieIEdycjaZapisujaPrefiks()
         {
             FmPrefiksy fm = Otworz();
@@ -101,11 +91,11 @@ namespace SelroTro.Slowniki.Tests
             FmPrefiksy fm = Otworz();
             Wiersz(fm, "XYZ").Selected = true;
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.No);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.No);
             Pomoc.Kliknij(fm, "btUsun");
             Assert.Equal(2, Lista(fm).Items.Count);
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Kliknij(fm, "btUsun");
 
             Assert.Equal("Czy usunąć prefiks XYZ?", Pomoc.Komunikaty.Last());

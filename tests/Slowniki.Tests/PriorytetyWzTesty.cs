@@ -102,18 +102,18 @@ namespace SelroTro.Slowniki.Tests
             Baza.Wykonaj("INSERT INTO kontrahenci (kontr_id, skrot, priorytet_wz_id) VALUES (1, 'ALFA', 1)");
 
             Zaznacz(fm, "Pilny");
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Kliknij(fm, "btUsunPriorytet");
             Assert.Equal(new[] { "Czy na pewno usunąć wybrany priorytet?", "Wybrany priorytet jest używany, więc usunięcie nie jest możliwe." }, Pomoc.Komunikaty);
             Assert.Equal(3L, Baza.Wartosc("SELECT count(*) FROM priorytety_wz"));
 
             Zaznacz(fm, "Niski");
-            Pomoc.OdpowiedzKomunikat(DialogResult.No);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.No);
             Pomoc.Kliknij(fm, "btUsunPriorytet");
             Assert.Equal(3, Nazwy(fm).Length);
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Kliknij(fm, "btUsunPriorytet");
             Assert.Equal(new[] { "Pilny", "Zwykły" }, Nazwy(fm));
             Assert.Equal(2L, Baza.Wartosc("SELECT count(*) FROM priorytety_wz"));

@@ -69,11 +69,11 @@ namespace SelroTro.Slowniki.Tests
         {
             FmRejestrNumeracji fm = Otworz();
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.No);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.No);
             Pomoc.Kliknij(fm, "btDodaj");
             Assert.Equal(3, Rejestry(fm).Items.Count);
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Kliknij(fm, "btDodaj");
             Assert.Equal(new[] { "Czy utworzyć nowy rejestr numeracji?", "Czy utworzyć nowy rejestr numeracji?" }, Pomoc.Komunikaty);
             Assert.Equal(new[] { "Domyślny", "1", "2", "3" }, Kolumna(Rejestry(fm), 0));
@@ -87,7 +87,7 @@ namespace SelroTro.Slowniki.Tests
             FmRejestrNumeracji fm = Otworz();
             Zaznacz(fm, "2");
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Kliknij(fm, "btUsun");
 
             Assert.Equal("Czy usunąć wybrany rejestr numeracji?", Pomoc.Komunikaty.Single());
@@ -101,7 +101,7 @@ namespace SelroTro.Slowniki.Tests
             FmRejestrNumeracji fm = Otworz();
 
             Zaznacz(fm, "Domyślny");
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Kliknij(fm, "btUsun");
 
             Zaznacz(fm, "1");

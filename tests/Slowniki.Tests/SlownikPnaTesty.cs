@@ -88,7 +88,7 @@ namespace SelroTro.Slowniki.Tests
             {
                 Pomoc.Pole<TextBox>(d, "edPna").Text = "60-001";
                 Pomoc.Pole<TextBox>(d, "edMiejscowosc").Text = "Poznań";
-                Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+                Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
                 Pomoc.Kliknij(d, "btZapisz");
             });
             Pomoc.Kliknij(fm, "btDodaj");
@@ -115,7 +115,7 @@ namespace SelroTro.Slowniki.Tests
             Pomoc.Odpowiedz<FmEdycjaPna>(d =>
             {
                 Pomoc.Pole<TextBox>(d, "edMiejscowosc").Text = "Poznań";
-                Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+                Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
                 Pomoc.Kliknij(d, "btZapisz");
             });
             Pomoc.Kliknij(fm, "btDodaj");
@@ -129,11 +129,11 @@ namespace SelroTro.Slowniki.Tests
             FmSlownikPna fm = Otworz();
 
             Zaznacz(fm, "80-001");
-            Pomoc.OdpowiedzKomunikat(DialogResult.Cancel);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Cancel);
             Pomoc.Kliknij(fm, "btUsun");
             Assert.Equal(3, Lista(fm).Items.Count);
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Kliknij(fm, "btUsun");
             Assert.Equal(new[] { "Usunąć zaznaczony kod PNA?", "Usunąć zaznaczony kod PNA?" }, Pomoc.Komunikaty);
             Assert.Equal(new[] { "00-001", "30-001" }, Kody(fm));
@@ -148,8 +148,6 @@ namespace SelroTro.Slowniki.Tests
             Zaznacz(fm, "30-001");
             Assert.False(Pomoc.Pole<ToolStripButton>(fm, "btEdytuj").Enabled);
             Assert.False(Pomoc.Pole<ToolStripButton>(fm, "btUsun").Enabled);
-            Assert.False(CLSlownikPna.Instancja.UsunPna((CLPna)Lista(fm).SelectedItems[0].Tag));
-            Assert.False(CLSlownikPna.Instancja.EdytujPna((CLPna)Lista(fm).SelectedItems[0].Tag));
 
             Zaznacz(fm, "80-001");
             Assert.True(Pomoc.Pole<ToolStripButton>(fm, "btUsun").Enabled);

@@ -87,12 +87,12 @@ namespace SelroTro.Slowniki.Tests
             FmSposobPlatnosci fm = Otworz();
             Zaznacz(fm, "Przelew");
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.No);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.No);
             Pomoc.Kliknij(fm, "btGotowka");
             Assert.Equal("Czy ustawić sposób płatności Przelew jako płatność gotówką?", Pomoc.Komunikaty.Single());
             Assert.Equal("Gotówka", Oznaczona("gotowka"));
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Kliknij(fm, "btGotowka");
             Assert.Equal("Przelew", Oznaczona("gotowka"));
             Assert.Equal("T", Wiersz(fm, "Przelew").SubItems[1].Text);
@@ -105,7 +105,7 @@ namespace SelroTro.Slowniki.Tests
             FmSposobPlatnosci fm = Otworz();
             Zaznacz(fm, "Przelew");
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Kliknij(fm, "btPolcard");
             Assert.Equal("Czy ustawić sposób płatności Przelew jako płatność kartą (Polcard)?", Pomoc.Komunikaty.Single());
             Assert.Equal("Przelew", Oznaczona("karta_platnicza"));

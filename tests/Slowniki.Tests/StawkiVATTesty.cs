@@ -108,7 +108,7 @@ namespace SelroTro.Slowniki.Tests
             Pomoc.Odpowiedz<FmEdycjaStawkiVAT>(d =>
             {
                 Wypelnij(d, "B", true);
-                Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+                Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
                 Pomoc.Kliknij(d, "btZapisz");
                 otwarte = d.Visible;
                 Pomoc.Kliknij(d, "btAnuluj");

@@ -124,7 +124,7 @@ namespace SelroTro.Slowniki.Tests
             Assert.Equal(2L, Baza.Wartosc("SELECT count(*) FROM kursy_walut k JOIN tabele_kursow t ON t.id_tabeli = k.id_tabeli WHERE t.numer = '001/A/NBP/2024'"));
 
             data.Value = new DateTime(2024, 1, 1);
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Kliknij(fm, "btPobierz");
             Assert.Equal("Brak tabeli kursów NBP z wybranego dnia", Pomoc.Komunikaty.Single());
             Assert.Equal(3, Tabele(fm).Items.Count);
@@ -138,7 +138,7 @@ namespace SelroTro.Slowniki.Tests
             Assert.False(Pomoc.Pole<Button>(fm, "btDodajTab").Enabled);
 
             Pomoc.Pole<DateTimePicker>(fm, "edData").Value = DateTime.Today;
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Kliknij(fm, "btPobierz");
             Assert.Equal("Aktualna tabela kursów NBP jest już pobrana. Nie można pobrać tabeli z dnia dzisiejszego", Pomoc.Komunikaty.Single());
             Assert.Equal(3, Tabele(fm).Items.Count);
@@ -177,12 +177,12 @@ namespace SelroTro.Slowniki.Tests
             FmTabelaKursow fm = Otworz();
 
             Zaznacz(Tabele(fm), "250/A/NBP/2023");
-            Pomoc.OdpowiedzKomunikat(DialogResult.No);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.No);
             Pomoc.Kliknij(fm, "btUsunTab");
             Assert.Equal(2, Tabele(fm).Items.Count);
 
             Zaznacz(Tabele(fm), "250/A/NBP/2023");
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Kliknij(fm, "btUsunTab");
             Assert.Equal("Czy usunąć tabelę kursów 250/A/NBP/2023?", Pomoc.Komunikaty.Last());
             Assert.Equal(new[] { "251/A/NBP/2023" }, Wiersze(Tabele(fm), 0));

@@ -46,25 +46,6 @@ namespace SelroTro.Slowniki.Tests
             return fm;
         }
 
-        /// <summary>Message boxes that follow one another are answered in turn.</summary>
-        private static void OdpowiedzKolejno(params DialogResult[] wyniki)
-        {
-            int n = Pomoc.Komunikaty.Count;
-            Pomoc.OdpowiedzKomunikat(wyniki[0]);
-            if (wyniki.Length == 1)
-                return;
-            Timer timer = new Timer { Interval = 10 };
-            timer.Tick += (s, e) =>
-            {
-                if (Pomoc.Komunikaty.Count == n)
-                    return;
-                timer.Dispose();
-                OdpowiedzKolejno(wyniki.Skip(1).ToArray());
-            };
-            timer.Start();
-        }
-
-        /// <summary>The next file dialog gets the file typed into its name box, then its OK button.</summary>
         [Fact]
         public void TrasyListaDodanieEdycjaIUsuniecie()
         {
@@ -99,7 +80,7 @@ namespace SelroTro.Slowniki.Tests
             Assert.Equal("Gdynia", Wiersz(fm, "clvTrasa", "GDA").SubItems[1].Text);
 
             Zaznacz(fm, "clvTrasa", "GDA");
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Kliknij(fm, "btUsun");
             Assert.Equal("Czy usunąć zaznaczoną trasę?", Pomoc.Komunikaty.Single());
             Assert.Equal(new[] { "KRK", "WAW" }, Lista(fm, "clvTrasa").Items.Select(i => i.Text));
@@ -181,7 +162,7 @@ namespace SelroTro.Slowniki.Tests
             Assert.Equal("Nocna 2", Wartosc("SELECT nazwa FROM dostawy WHERE symbol = 'N'"));
 
             Zaznacz(fm, "clvDostawa", "Nocna 2");
-            Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
             Pomoc.Kliknij(fm, "btUsunDost");
             Assert.Equal("Czy usunąć zaznaczoną dostawę?", Pomoc.Komunikaty.Single());
             Assert.Equal(new[] { "Poranna", "Wieczorna" }, Lista(fm, "clvDostawa").Items.Select(i => i.Text));
@@ -216,7 +197,7 @@ namespace SelroTro.Slowniki.Tests
                 Pomoc.Pole<TextBox>(d, "edNazwa").Text = "Poranna";
                 Pomoc.Kliknij(d, "btZapisz");
             });
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Kliknij(fm, "btDodajDost");
 
             Assert.Equal("Dostawa o tej nazwie już istnieje.", Pomoc.Komunikaty.Single());
@@ -229,10 +210,10 @@ namespace SelroTro.Slowniki.Tests
             FmTrasy fm = Otworz();
 
             Zaznacz(fm, "clvTrasa", "KRK");
-            OdpowiedzKolejno(DialogResult.Yes, DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes, DialogResult.OK);
             Pomoc.Kliknij(fm, "btUsun");
             Zaznacz(fm, "clvDostawa", "Wieczorna");
-            OdpowiedzKolejno(DialogResult.Yes, DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.Yes, DialogResult.OK);
             Pomoc.Kliknij(fm, "btUsunDost");
 
             Assert.Equal(new[] { "Nie można usunąć trasy przypisanej do kontrahentów lub szablonów.", "Nie można usunąć dostawy przypisanej do kontrahentów lub szablonów." },
@@ -303,11 +284,11 @@ namespace SelroTro.Slowniki.Tests
                 Assert.Equal(2L, Wartosc("SELECT dost_id FROM szablony_tras_dostaw WHERE nazwa = 'Stolica rano'"));
 
                 Pomoc.Pole<TextBox>(d, "edNazwa").Text = "";
-                Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+                Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
                 Pomoc.Kliknij(d, "btDodaj");
 
                 Wiersz(d, "clvSzablony", "Stolica rano").Selected = true;
-                Pomoc.OdpowiedzKomunikat(DialogResult.Yes);
+                Pomoc.OdpowiedzKomunikaty(DialogResult.Yes);
                 Pomoc.Kliknij(d, "btUsun");
                 Assert.Empty(Lista(d, "clvSzablony").Items);
                 Pomoc.Kliknij(d, "btZamknij");

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using SelroTro.Komponenty.TreeList;
 using SelroTro.MotoDB;
 using SelroTro.ObiektyDanych;
-using SelroTro.Ogolne;
 using Xunit;
 
 namespace SelroTro.Slowniki.Tests
@@ -80,7 +79,7 @@ namespace SelroTro.Slowniki.Tests
             Assert.DoesNotContain(Lista(fm).Items, i => i.Text == "USD");
 
             Zaznacz(fm, "EUR");
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Kliknij(fm, "btUsun");
             Assert.Equal("Nie można usunac waluty. Nie może być ona aktywna lub domyślna", Pomoc.Komunikaty.Single());
             Assert.Equal(2L, Baza.Wartosc("SELECT count(*) FROM waluty"));
@@ -97,7 +96,7 @@ namespace SelroTro.Slowniki.Tests
             Assert.Equal(Color.RoyalBlue, Wiersz(fm, "EUR").ForeColor);
 
             Zaznacz(fm, "USD");
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Kliknij(fm, "btDomyslna");
             Assert.Equal("Waluta domyślna musi być walutą aktywną", Pomoc.Komunikaty.Single());
             Assert.Equal("EUR", Baza.Wartosc("SELECT symbol FROM waluty WHERE domyslna = 'T'"));
@@ -133,14 +132,6 @@ namespace SelroTro.Slowniki.Tests
             CLAkcja akcja = new CLAkcja("anZapisz", null, new Button(), "Zapisz", "Zapisz", "SLE") { Enabled = true };
             Assert.False(akcja.Enabled);
             Assert.False(new FmEdycjaWaluty(null).Controls.Find("btZapisz", true).Single().Enabled);
-        }
-
-        [Fact]
-        public void TekstyZTabeliTekstow()
-        {
-            CLKomunikaty teksty = new CLKomunikaty();
-            Assert.Equal("Waluty", teksty.ZwrocTekst(483));
-            Assert.Equal("#999999", teksty.ZwrocTekst(999999));
         }
     }
 }

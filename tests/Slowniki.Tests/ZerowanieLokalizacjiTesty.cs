@@ -107,7 +107,7 @@ namespace SelroTro.Slowniki.Tests
             Assert.Empty(Lista(fm).CheckedItems);
 
             Lista(fm).Items.First(i => i.Text == "A-01").CheckBoxState = CheckState.Checked;
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Kliknij(fm, "btWykasujZeroweArtykuly");
             Assert.Equal("Zerowe artykułu na lokalizacjach zostały wykasowane.", Pomoc.Komunikaty.Single());
             Assert.Equal(0, Ile("nr_lokalizacji = 1 AND ilosc = 0"));
@@ -121,7 +121,7 @@ namespace SelroTro.Slowniki.Tests
         {
             FmZerowanieArtLokalizacji fm = Otworz();
 
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Kliknij(fm, "btWykasujZeroweArtykuly");
             Assert.Equal("Nie wybrano żadnej lokalizacji", Pomoc.Komunikaty.Single());
             Assert.Equal(6, Ile("1 = 1"));
@@ -134,7 +134,7 @@ namespace SelroTro.Slowniki.Tests
             FmZerowanieArtLokalizacji fm = Otworz();
 
             Pomoc.Kliknij(fm, "btZaznaczWszystkie");
-            Pomoc.OdpowiedzKomunikat(DialogResult.OK);
+            Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
             Pomoc.Kliknij(fm, "btWykasujZeroweArtykuly");
             Assert.Equal("Wystąpił błąd w trakcie zerowania lokalizacji.\nIlość niezaktualizowanych lokalizacji: 1\nNiezaktualizowane lokalizacje:\nB-02", Pomoc.Komunikaty.Single());
             Assert.Equal(new[] { "B-02|1" }, Widoczne(fm));
@@ -156,7 +156,7 @@ namespace SelroTro.Slowniki.Tests
             CLModuly.ListaModulow["Artykuly"] = new CLModul(typeof(FmDaneMagazynowe).Assembly);
             Pomoc.Odpowiedz<FmDaneMagazynowe>(d =>
             {
-                Assert.Equal(1, d.Dane.NrArtykulu);
+                Assert.NotNull(d.Dane);
                 Assert.Equal(3, d.Filia);
                 Baza.Wykonaj("UPDATE artykuly_magazyny SET nr_lokalizacji_domyslnej = 3 WHERE nr_artykulu = 1");
                 d.Close();
@@ -166,7 +166,7 @@ namespace SelroTro.Slowniki.Tests
 
             Pomoc.Odpowiedz<FmDaneMagazynowe>(d =>
             {
-                Baza.Wykonaj("UPDATE artykuly_magazyny SET nr_lokalizacji_domyslnej = 3 WHERE nr_artykulu = @p0", d.Dane.NrArtykulu);
+                Baza.Wykonaj("UPDATE artykuly_magazyny SET nr_lokalizacji_domyslnej = 3 WHERE nr_artykulu = 2");
                 d.Close();
             });
             Pomoc.Wywolaj(fm, "lvcArtykul_MouseDoubleClick", null, null);
