@@ -93,22 +93,13 @@ namespace SelroTro.Slowniki
             {
                 _bledy = new ErrorProvider();
             }
-            // Both marks are cleared first, so a field filled in since the last attempt loses its
-            // error.
-            _bledy.SetError(edNazwaPriorytet, "");
-            _bledy.SetError(edOpisPriorytety, "");
+            // Each mark is set once: an empty field gets the error and a filled one loses it, so a
+            // field filled in since the last attempt is no longer marked.
+            _bledy.SetError(edNazwaPriorytet, nazwaWypelniona ? "" : Teksty.ZwrocTekst(2167));
+            _bledy.SetError(edOpisPriorytety, opisWypelniony ? "" : Teksty.ZwrocTekst(2167));
 
             if (!nazwaWypelniona || !opisWypelniony)
             {
-                if (!nazwaWypelniona)
-                {
-                    _bledy.SetError(edNazwaPriorytet, Teksty.ZwrocTekst(2167));
-                }
-
-                if (!opisWypelniony)
-                {
-                    _bledy.SetError(edOpisPriorytety, Teksty.ZwrocTekst(2167));
-                }
                 return;
             }
 

@@ -36,9 +36,13 @@ namespace SelroTro.Ogolne
             Refresh();
         }
 
+        /// <summary>
+        /// Disposes rather than closes: Mono ignores Close on a window shown while another window's
+        /// modal dialog is active, and the wait window would stay on screen.
+        /// </summary>
         public void Zamknij()
         {
-            Close();
+            Dispose();
         }
     }
 }
