@@ -517,6 +517,26 @@ namespace SelroTro.Slowniki
             }
         }
 
+        /// <summary>
+        /// When the window is activated again, after a dialog, the keys go back to the control that
+        /// had them: Mono's activation leaves them with the SplitContainer around an editor's list.
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            const int WmActivate = 0x0006;
+            if (m.Msg != WmActivate || m.WParam == IntPtr.Zero)
+            {
+                base.WndProc(ref m);
+                return;
+            }
+            Control mialKlawisze = ActiveControl;
+            while (mialKlawisze is ContainerControl && (mialKlawisze as ContainerControl).ActiveControl != null)
+                mialKlawisze = (mialKlawisze as ContainerControl).ActiveControl;
+            base.WndProc(ref m);
+            if (mialKlawisze != null && mialKlawisze.CanFocus)
+                mialKlawisze.Focus();
+        }
+
         private void lvSlowniki_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter reuses the click handler, so the keyboard opens the same editor as a mouse
