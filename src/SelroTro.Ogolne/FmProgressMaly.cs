@@ -37,11 +37,12 @@ namespace SelroTro.Ogolne
         }
 
         /// <summary>
-        /// Disposes rather than closes: Mono ignores Close on a window shown while another window's
-        /// modal dialog is active, and the wait window would stay on screen.
+        /// Closes, then disposes: Close hands the activation back to the owner window, and Dispose removes
+        /// the window where Mono ignores Close because another window's modal dialog is active.
         /// </summary>
         public void Zamknij()
         {
+            Close();
             Dispose();
         }
     }
