@@ -190,12 +190,13 @@ namespace SelroTro.Slowniki
 
         private void btDodaj_Click(object sender, EventArgs e)
         {
-            FmEdycjaFilii p_EdycjaFilii = new FmEdycjaFilii(null);
-
-            // A cancelled edit leaves the rows as they are. The list is refetched only on OK.
-            if (p_EdycjaFilii.ShowDialog() != DialogResult.OK)
+            using (FmEdycjaFilii p_EdycjaFilii = new FmEdycjaFilii(null))
             {
-                return;
+                // A cancelled edit leaves the rows as they are. The list is refetched only on OK.
+                if (p_EdycjaFilii.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
             }
 
             WypelnijListe();
@@ -206,11 +207,12 @@ namespace SelroTro.Slowniki
             if (this.tvFilie.SelectedItems.Count == 0)
                 return;
 
-            FmEdycjaFilii p_EdycjaFilii = new FmEdycjaFilii((CLFilia)(this.tvFilie.SelectedItems[0].Tag));
-
-            if (p_EdycjaFilii.ShowDialog() != DialogResult.OK)
+            using (FmEdycjaFilii p_EdycjaFilii = new FmEdycjaFilii((CLFilia)(this.tvFilie.SelectedItems[0].Tag)))
             {
-                return;
+                if (p_EdycjaFilii.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
             }
 
             WypelnijListe();
@@ -264,9 +266,9 @@ namespace SelroTro.Slowniki
 
         private void tvFilie_Leave(object sender, EventArgs e)
         {
-            // Once focus leaves the list, Enter presses btZamknij instead of the btWybierz set in
-            // the designer.
-            this.AcceptButton = btZamknij;
+            // Once focus leaves the list, Enter presses btWybierz in selection mode, as set in the
+            // designer, and btZamknij otherwise.
+            this.AcceptButton = btWybierz.Visible ? btWybierz : btZamknij;
         }
     }
 }

@@ -33,7 +33,7 @@ namespace SelroTro.Slowniki
 
             this.Text = Teksty.ZwrocTekst(307);
 
-            anDodaj = ActionList.Dodaj("anDodaj", null, null, btDodaj, ProfiResource.Dodaj + "123", ProfiResource.Dodaj, "ALL");
+            anDodaj = ActionList.Dodaj("anDodaj", null, null, btDodaj, ProfiResource.Dodaj, ProfiResource.Dodaj, "ALL");
 
             anEdytuj = ActionList.Dodaj("anEdytuj", null, null, btEdytuj, Teksty.ZwrocTekst(252), Teksty.ZwrocTekst(252), "ALL");
 

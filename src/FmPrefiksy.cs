@@ -97,12 +97,14 @@ namespace SelroTro.Slowniki
         private void btDodaj_Click(object sender, EventArgs e)
         {
             // A null prefix opens the dialog for a new entry.
-            FmEdycjaPrefiksy fmEdycjaPrefiksy = new FmEdycjaPrefiksy(null);
-            // The list is reloaded only when the dialog returns OK; cancelling leaves it as it
-            // was.
-            if (fmEdycjaPrefiksy.ShowDialog() == DialogResult.OK)
+            using (FmEdycjaPrefiksy fmEdycjaPrefiksy = new FmEdycjaPrefiksy(null))
             {
-                WczytajPrefiksy();
+                // The list is reloaded only when the dialog returns OK; cancelling leaves it as it
+                // was.
+                if (fmEdycjaPrefiksy.ShowDialog() == DialogResult.OK)
+                {
+                    WczytajPrefiksy();
+                }
             }
         }
 
@@ -114,10 +116,12 @@ namespace SelroTro.Slowniki
             {
                 return;
             }
-            FmEdycjaPrefiksy fmEdycjaPrefiksy = new FmEdycjaPrefiksy((CLPrefiks)clvPrefiksy.SelectedItems[0].Tag);
-            if (fmEdycjaPrefiksy.ShowDialog() == DialogResult.OK)
+            using (FmEdycjaPrefiksy fmEdycjaPrefiksy = new FmEdycjaPrefiksy((CLPrefiks)clvPrefiksy.SelectedItems[0].Tag))
             {
-                WczytajPrefiksy();
+                if (fmEdycjaPrefiksy.ShowDialog() == DialogResult.OK)
+                {
+                    WczytajPrefiksy();
+                }
             }
         }
 

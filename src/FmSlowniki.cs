@@ -461,6 +461,9 @@ namespace SelroTro.Slowniki
                     break;
             }
 
+            if (f == null)
+                return;
+
             // If an editor with the same form Name is already embedded, it is brought to the front
             // and restored instead of opened again. The freshly created instance is then disposed,
             // so only one copy of each editor is open.
@@ -480,9 +483,6 @@ namespace SelroTro.Slowniki
                     }
                 }
             }
-
-            if (f == null)
-                return;
 
             // TopLevel must be false before the form is given a Parent. A top-level form cannot be
             // added as a child control.

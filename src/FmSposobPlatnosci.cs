@@ -187,16 +187,20 @@ namespace SelroTro.Slowniki
 		{
 			if (this.tvPlatnosc.SelectedItems.Count == 0) return;
 
-			FmEdycjaSposobPlatnosci fm = new FmEdycjaSposobPlatnosci((CLSposobPlatnosci)this.tvPlatnosc.SelectedItems[0].Tag);
-			// The dialog result is not checked, so the list reloads even after a cancel.
-			fm.ShowDialog();
+			using (FmEdycjaSposobPlatnosci fm = new FmEdycjaSposobPlatnosci((CLSposobPlatnosci)this.tvPlatnosc.SelectedItems[0].Tag))
+			{
+				// The dialog result is not checked, so the list reloads even after a cancel.
+				fm.ShowDialog();
+			}
 			WypelnijListe(true);
 		}
 
 		private void btDodaj_Click(object sender, EventArgs e)
 		{
-			FmEdycjaSposobPlatnosci fm = new FmEdycjaSposobPlatnosci(null);
-			fm.ShowDialog();
+			using (FmEdycjaSposobPlatnosci fm = new FmEdycjaSposobPlatnosci(null))
+			{
+				fm.ShowDialog();
+			}
 			// The new method's position is unknown, so the first visible row is selected instead.
 			WypelnijListe(false);
 		}

@@ -87,9 +87,11 @@ namespace SelroTro.Slowniki
 		private void btDodaj_Click(object sender, EventArgs e)
 		{
 			// A new rate starts with id 0 and the editor's default field values.
-			FmEdycjaStawkiVAT fm = new FmEdycjaStawkiVAT(0, false, true, false, "", "0", "", "");
-			if (fm.ShowDialog() != DialogResult.OK)
-				return;
+			using (FmEdycjaStawkiVAT fm = new FmEdycjaStawkiVAT(0, false, true, false, "", "0", "", ""))
+			{
+				if (fm.ShowDialog() != DialogResult.OK)
+					return;
+			}
 
 			WypelnijListe();
 		}
@@ -100,11 +102,13 @@ namespace SelroTro.Slowniki
 			// is enabled.
 			ContainerListViewItem listItem = this.tvStawki.SelectedItems[0];
 			// Flags come back from the grid text, so only exactly "T" counts as true.
-			FmEdycjaStawkiVAT fm = new FmEdycjaStawkiVAT(listItem.Id, true, listItem.SubItems[(int)StawkiColumnOrder.AKTYWNA].Text == "T" ? true : false,
+			using (FmEdycjaStawkiVAT fm = new FmEdycjaStawkiVAT(listItem.Id, true, listItem.SubItems[(int)StawkiColumnOrder.AKTYWNA].Text == "T" ? true : false,
 				listItem.SubItems[(int)StawkiColumnOrder.DOMYSLNA].Text == "T" ? true : false, listItem.SubItems[(int)StawkiColumnOrder.OZNACZENIE].Text,
-				listItem.SubItems[(int)StawkiColumnOrder.PROCENT].Text, listItem.SubItems[(int)StawkiColumnOrder.FISK_CHAR].Text, listItem.SubItems[(int)StawkiColumnOrder.FISK_INT].Text);
-			if (fm.ShowDialog() != DialogResult.OK)
-				return;
+				listItem.SubItems[(int)StawkiColumnOrder.PROCENT].Text, listItem.SubItems[(int)StawkiColumnOrder.FISK_CHAR].Text, listItem.SubItems[(int)StawkiColumnOrder.FISK_INT].Text))
+			{
+				if (fm.ShowDialog() != DialogResult.OK)
+					return;
+			}
 
 			WypelnijListe();
 		}

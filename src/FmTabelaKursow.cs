@@ -199,6 +199,10 @@ namespace SelroTro.Slowniki
 
         private void tvTabela_SelectedItemsChanged(object sender, EventArgs e)
         {
+            if (clvTabela.SelectedItems.Count == 0)
+            {
+                return;
+            }
             // Rates are loaded before the permission check, so users without the right still see
             // them.
             WczytajKursy();
@@ -275,6 +279,12 @@ namespace SelroTro.Slowniki
         #region Obsługa BD
         private void btDodajTab_Click(object sender, EventArgs e)
         {
+            // Double-click calls this directly, so the right and the current-table block that hide
+            // and disable the button are checked here too.
+            if (!CLAkcja.SprawdzPrawo("SKE") || TabNBPzDnia)
+            {
+                return;
+            }
             int numerTabeli = 0;
             // TryGetValue leaves 0 when no table of this kind was loaded.
             nrTabeli.TryGetValue(Rodzaj, out numerTabeli);

@@ -121,6 +121,9 @@ namespace SelroTro.Slowniki
 
         private void btUsun_Click(object sender, EventArgs e)
         {
+            if (clvWaluty.SelectedItems.Count == 0)
+                return;
+
             CLWaluta cLWaluta = ((CLWaluta)clvWaluty.SelectedItems[0].Tag);
 
             // Only a currency that is both inactive and not the default may be deleted.

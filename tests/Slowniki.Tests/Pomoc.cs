@@ -30,6 +30,7 @@ namespace SelroTro.Slowniki.Tests
 
         public virtual void Dispose()
         {
+            Pomoc.PrzestanCzekac();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
             File.Delete(plik);
@@ -140,9 +141,19 @@ namespace SelroTro.Slowniki.Tests
             });
         }
 
+        /// <summary>Answers still waiting for a form that this test never showed.</summary>
+        private static readonly List<Timer> czekajace = new List<Timer>();
+
+        public static void PrzestanCzekac()
+        {
+            czekajace.ForEach(t => t.Dispose());
+            czekajace.Clear();
+        }
+
         private static void Czekaj(Func<Form, bool> ktory, Action<Form> akcja)
         {
             Timer timer = new Timer { Interval = 50 };
+            czekajace.Add(timer);
             DateTime koniec = DateTime.Now.AddSeconds(20);
             timer.Tick += (s, e) =>
             {

@@ -225,6 +225,12 @@ namespace SelroTro.Slowniki.Tests
                 Assert.False(Pomoc.Pole<Button>(fm, przycisk).Visible, przycisk);
             Assert.True(Pomoc.Pole<Button>(fm, "btZamknij").Visible);
             Assert.Equal(3, Kursy(fm).Items.Count);
+
+            // A double-click on the empty list of the retail tab adds no table either.
+            Zakladka(fm, "pageDetal");
+            Pomoc.Odpowiedz<FmEdycjaTabKursow>(d => Pomoc.Kliknij(d, "btZapisz"));
+            Pomoc.Wywolaj(fm, "clvTabela_DoubleClick", null, EventArgs.Empty);
+            Assert.Equal(0L, Baza.Wartosc("SELECT count(*) FROM tabele_kursow WHERE rodzaj = 'P'"));
         }
     }
 }

@@ -83,6 +83,11 @@ namespace SelroTro.Slowniki.Tests
             Pomoc.Kliknij(fm, "btUsun");
             Assert.Equal("Nie można usunac waluty. Nie może być ona aktywna lub domyślna", Pomoc.Komunikaty.Single());
             Assert.Equal(2L, Baza.Wartosc("SELECT count(*) FROM waluty"));
+
+            // With a filter that shows no row nothing is selected, and Usuń does nothing.
+            Pomoc.Pole<FilterTextBox>(fm, "filterTextBox1").Text = "xyz";
+            Pomoc.Kliknij(fm, "btUsun");
+            Assert.Equal(2L, Baza.Wartosc("SELECT count(*) FROM waluty"));
         }
 
         [Fact]
