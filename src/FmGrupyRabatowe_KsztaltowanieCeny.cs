@@ -67,8 +67,9 @@ namespace SelroTro.Slowniki
         private Dictionary<string, decimal> Discounts { get; set; }
 
         /// <summary>
-        /// Index of the last column header the user clicked. It starts at 0, the name column, so
-        /// import and export do nothing until a header is clicked.
+        /// Index of the last column header the user clicked. It starts at 0, the name column, and
+        /// goes back to 0 when the profile columns can change, so import and export do nothing
+        /// until a header is clicked.
         /// </summary>
         private int CurrentColumn { get; set; }
 
@@ -99,7 +100,7 @@ namespace SelroTro.Slowniki
             }
 
 
-            anDodaj = ActionList.Dodaj(nameof(anDodaj), null, null, btDodaj, ProfiResource.Dodaj + "123", ProfiResource.Dodaj, "ALL");
+            anDodaj = ActionList.Dodaj(nameof(anDodaj), null, null, btDodaj, ProfiResource.Dodaj, ProfiResource.Dodaj, "ALL");
             anEdytuj = ActionList.Dodaj(nameof(anEdytuj), null, null, btEdytuj, Teksty.ZwrocTekst(252), Teksty.ZwrocTekst(252), "ALL");
             anUsun = ActionList.Dodaj(nameof(anUsun), null, null, btUsun, ProfiResource.Usun, ProfiResource.Usun, "ALL");
             anImport = ActionList.Dodaj(nameof(anImport), null, null, btImport, Teksty.ZwrocTekst(1413), Teksty.ZwrocTekst(1413), "ALL");
@@ -265,6 +266,7 @@ namespace SelroTro.Slowniki
             if (CurrentColumn != 0)
             {
                 ExportDataToFile.ImportFromFile(ref tvRabaty, CurrentColumn, Teksty, new SimpleConnectionHandler());
+                zedytowany = true;
                 ReloadTable();
             }
         }
@@ -293,11 +295,15 @@ namespace SelroTro.Slowniki
 
         private void btEdytujProfil_Click(object sender, EventArgs e)
         {
-            FmProfileRabatow profiles = new FmProfileRabatow(true);
-            profiles.ShowDialog();
-            // Reloads whatever the dialog result, since profile edits can add, remove or rename
-            // columns.
-            ReloadTable();
+            using (FmProfileRabatow profiles = new FmProfileRabatow(true))
+            {
+                profiles.ShowDialog();
+                zedytowany = true;
+                CurrentColumn = 0;
+                // Reloads whatever the dialog result, since profile edits can add, remove or rename
+                // columns.
+                ReloadTable();
+            }
         }
 
         private void synchronizeDictionary_Click(object sender, EventArgs e)
@@ -369,11 +375,16 @@ namespace SelroTro.Slowniki
 
         private void tvRabaty_DoubleClick(object sender, EventArgs e)
         {
-            FmEdytujGrupeRabatowa edytujGrupeRabatowa = new FmEdytujGrupeRabatowa(tvRabaty.Columns, tvRabaty.SelectedItems[0]);
-            // Only an OK result has changed data, so a cancelled edit keeps the current view.
-            if (edytujGrupeRabatowa.ShowDialog() == DialogResult.OK)
+            if (tvRabaty.SelectedItems.Count == 0)
+                return;
+            using (FmEdytujGrupeRabatowa edytujGrupeRabatowa = new FmEdytujGrupeRabatowa(tvRabaty.Columns, tvRabaty.SelectedItems[0]))
             {
-                ReloadTable();
+                // Only an OK result has changed data, so a cancelled edit keeps the current view.
+                if (edytujGrupeRabatowa.ShowDialog() == DialogResult.OK)
+                {
+                    zedytowany = true;
+                    ReloadTable();
+                }
             }
         }
 
@@ -439,11 +450,12 @@ namespace SelroTro.Slowniki
                 znacznikRabatu = ZnacznikRabatu.TylkoKontrahent;
             }
 
+            CurrentColumn = 0;
             ReloadTable();
         }
 
         /// <summary>
-        /// Only this event sets CurrentColumn, which selects the column for import and export.
+        /// Only this event picks a column (CurrentColumn) for import and export.
         /// </summary>
         private void tvRabaty_ColumnClick(object sender, ContainerListViewEventArgs e)
         {

@@ -10,7 +10,7 @@ internal class ModifiedDataGridView : DataGridView
     {
         if (e.KeyCode == Keys.Return)
         {
-            int rLast = this.CurrentRow.Index;
+            int rLast = this.CurrentRow?.Index ?? -1;
             if (rLast >= 0)
             {
                 this.CurrentCell = this.Rows[rLast].Cells[0];
@@ -23,7 +23,7 @@ internal class ModifiedDataGridView : DataGridView
     {
         var keyCode = keyData;
         // Enter re-selects the current cell and is consumed, so the grid does not move down a row.
-        if (keyCode == Keys.Return)
+        if (keyCode == Keys.Return && this.CurrentCell != null)
         {
             int columnIndex = this.CurrentCell.ColumnIndex;
             int rowIndex = this.CurrentCell.RowIndex;

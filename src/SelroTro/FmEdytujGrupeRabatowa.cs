@@ -133,13 +133,13 @@ namespace SelroTro
 			{
 				var profileId = ((object)_headers[e.ColumnIndex].Tag).ToInt();
 				// Input that does not parse is shown as 0.00 and nothing is recorded for it.
-				if (!ValidateInput(Convert.ToString(dvRowToEdit.Rows[0].Cells[e.ColumnIndex].Value)))
+				if (!ValidateInput(Convert.ToString(dvRowToEdit.Rows[e.RowIndex].Cells[e.ColumnIndex].Value)))
 				{
-					dvRowToEdit.Rows[0].Cells[e.ColumnIndex].Value = "0.00";
+					dvRowToEdit.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = "0.00";
 					return;
 				}
 
-				var change = GetNewValue(e.ColumnIndex);
+				var change = GetNewValue(e.RowIndex, e.ColumnIndex);
 				if (!Changes.ContainsKey(profileId))
 				{
 					Changes.Add(profileId,change);
@@ -164,10 +164,10 @@ namespace SelroTro
 				return okValue;
 			}
 
-			private decimal GetNewValue(int columnIndex)
+			private decimal GetNewValue(int rowIndex, int columnIndex)
 			{
 				decimal result;
-				decimal.TryParse(((dvRowToEdit.Rows[0].Cells[columnIndex].Value).ToString()).Replace('.', ','), out result);
+				decimal.TryParse(((dvRowToEdit.Rows[rowIndex].Cells[columnIndex].Value).ToString()).Replace('.', ','), out result);
 				return result;
 			}
 

@@ -57,7 +57,7 @@ namespace SelroTro
 			{
 				this.InitializeComponent();
 				this.Text = Teksty.ZwrocTekst(305);
-				this.anDodaj = this.ActionList.Dodaj("anDodaj", null, null, this.btDodaj, SelroTro.Ogolne.ProfiResource.Dodaj + "123", SelroTro.Ogolne.ProfiResource.Dodaj, "ALL");
+				this.anDodaj = this.ActionList.Dodaj("anDodaj", null, null, this.btDodaj, SelroTro.Ogolne.ProfiResource.Dodaj, SelroTro.Ogolne.ProfiResource.Dodaj, "ALL");
 				this.anEdytuj = this.ActionList.Dodaj("anEdytuj", null, null, this.btEdytuj, Teksty.ZwrocTekst(252), Teksty.ZwrocTekst(252), "ALL");
 				this.anUsun = this.ActionList.Dodaj("anUsun", null, null, this.btUsun, SelroTro.Ogolne.ProfiResource.Usun, SelroTro.Ogolne.ProfiResource.Usun, "ALL");
 				this.tvFaktor.Columns.Add(Teksty.ZwrocTekst(271), 350, ContentAlignment.MiddleLeft);

@@ -1,8 +1,10 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using SelroTro.Komponenty.TreeList;
@@ -69,6 +71,10 @@ namespace SelroTro.Slowniki.Tests
 
         private static string[] Kolumny(Form fm) => Drzewo(fm).Columns.Select(c => c.Text).ToArray();
 
+        /// <summary>The minimum margins held by the program's cache, which the other modules read.</summary>
+        private static object[] MarzeWPamieci() => ((DataTable)typeof(ObiektyDanych.KontrahentMinMarza).GetField("lista", BindingFlags.NonPublic | BindingFlags.Static)
+            .GetValue(null)).Rows.Cast<DataRow>().Select(r => r["min_marza"]).ToArray();
+
         /// <summary>
         /// Whether the synchronisation button is shown to the login: the form is opened in an
         /// application domain of its own, whose configuration names that login as the user.
@@ -122,26 +128,39 @@ namespace SelroTro.Slowniki.Tests
             Pomoc.Pole<CheckBox>(fm, "checkBoxPokazujRabatyDetaliczne").Checked = true;
             Assert.Equal(new[] { "Grupa rabatowa", "Hurt", "Detal", "Minimalna marża", "Ust. Marża" }, Kolumny(fm));
             Assert.Equal("3,00", Wiersz(fm, "Chemia").SubItems[2].Text);
+            Pomoc.Wywolaj(fm, "tvRabaty_ColumnClick", Drzewo(fm), new ContainerListViewEventArgs(Drzewo(fm).Columns[2]));
 
             Pomoc.Pole<CheckBox>(fm, "checkBoxPokazujRabatyKontrahenta").Checked = false;
             Assert.Equal(new[] { "Grupa rabatowa", "Detal", "Minimalna marża", "Ust. Marża" }, Kolumny(fm));
+
+            // The header clicked before the switch picks no other column: Import asks only after a new click.
+            Pomoc.OdpowiedzKomunikaty(DialogResult.No);
+            Pomoc.Kliknij(fm, "btImport");
+            Assert.Empty(Pomoc.Komunikaty);
+            Pomoc.Wywolaj(fm, "tvRabaty_ColumnClick", Drzewo(fm), new ContainerListViewEventArgs(Drzewo(fm).Columns[1]));
+            Pomoc.Kliknij(fm, "btImport");
+            Assert.Equal("Czy zaimportować z pliku CSV wartości kolumny: Detal", Pomoc.Komunikaty.Single());
         }
 
         [Fact]
         public void EdycjaWierszaZapisujeWartosciIMinimalnaMarze()
         {
             PozycjaChemii();
+            ObiektyDanych.KontrahentMinMarza.Odswiez();
             FmGrupyRabatowe_KsztaltowanieCeny fm = Otworz();
+            // A double-click with no row selected opens nothing.
+            Pomoc.Wywolaj(fm, "tvRabaty_DoubleClick", Drzewo(fm), EventArgs.Empty);
             Drzewo(fm).SetItemSelected(Wiersz(fm, "Chemia", "Kleje"), true, true, false);
 
             Pomoc.Odpowiedz<FmEdytujGrupeRabatowa>(d =>
             {
                 DataGridView siatka = Pomoc.Pole<DataGridView>(d, "dvRowToEdit");
                 Assert.Equal(new object[] { "Kleje", "10,00", "5,00" }, Enumerable.Range(0, 3).Select(k => siatka.Rows[0].Cells[k].Value));
-                foreach (var (kolumna, wartosc) in new[] { (1, "12.5"), (2, "8") })
+                // The minimum margin is typed in the grid's second, blank row.
+                foreach (var (kolumna, wiersz, wartosc) in new[] { (1, 0, "12.5"), (2, 1, "8") })
                 {
-                    siatka.Rows[0].Cells[kolumna].Value = wartosc;
-                    Pomoc.Wywolaj(d, "dvRowToEdit_CellEndEdit", siatka, new DataGridViewCellEventArgs(kolumna, 0));
+                    siatka.Rows[wiersz].Cells[kolumna].Value = wartosc;
+                    Pomoc.Wywolaj(d, "dvRowToEdit_CellEndEdit", siatka, new DataGridViewCellEventArgs(kolumna, wiersz));
                 }
                 Pomoc.Kliknij(d, "btnSave");
             });
@@ -151,6 +170,9 @@ namespace SelroTro.Slowniki.Tests
             Assert.Equal(12.5, Baza.Wartosc("SELECT wartosc FROM pozycje_rabatowe_wartosci WHERE nr_podgrupy = 10 AND nr_rotacji = 0 AND nr_profilu = 1"));
             Assert.Equal(new[] { "12,50", "8,00" }, Komorki(fm, "Chemia", "Kleje").Take(2));
             Assert.Equal("10,00", Wiersz(fm, "Chemia").SubItems[1].Text);
+
+            fm.Close();
+            Assert.Contains(8.0, MarzeWPamieci());
         }
 
         [Fact]
