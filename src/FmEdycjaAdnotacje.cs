@@ -169,7 +169,10 @@ namespace SelroTro.Slowniki
         DialogResult = System.Windows.Forms.DialogResult.Abort;
       }
 
-      DialogResult = System.Windows.Forms.DialogResult.OK;
+      if (zapisano == 'o')
+      {
+        DialogResult = System.Windows.Forms.DialogResult.OK;
+      }
 
       Close();
     }

@@ -150,13 +150,14 @@ namespace SelroTro.Slowniki
             edNazwaPriorytet.Enabled = true;
             edOpisPriorytety.Enabled = true;
             // A level that has not been saved yet (Id not above zero) gets no up and down buttons.
-            // The list is also disabled, so a selection change cannot overwrite the edit boxes.
+            // The list is disabled for any edit, so no other row can be picked: the up and down
+            // buttons move the edited level and Zapisz saves the typed text into it.
             if (_wybranyPriorytet.PriorytetId > 0)
             {
                 btGora.Enabled = true;
                 btDol.Enabled = true;
             }
-            clvPriorytety.Enabled = _wybranyPriorytet.PriorytetId>0;
+            clvPriorytety.Enabled = false;
             btNowyPriorytet.Enabled = false;
             btEdytujPriorytet.Enabled = false;
             btUsunPriorytet.Enabled = false;
@@ -330,12 +331,12 @@ namespace SelroTro.Slowniki
         }
 
         /// <summary>
-        /// Fills the edit boxes on every selection change, also while an existing level is being
-        /// edited.
+        /// Fills the edit boxes on a selection change while browsing. While a level is edited (the
+        /// boxes enabled), the up and down moves reselect its row and the typed text stays.
         /// </summary>
         private void clvPriorytety_SelectedItemsChanged(object sender, EventArgs e)
         {
-            if (clvPriorytety.SelectedItems.Count == 0)
+            if (clvPriorytety.SelectedItems.Count == 0 || edNazwaPriorytet.Enabled)
             {
                 return;
             }

@@ -82,9 +82,10 @@ namespace SelroTro.Slowniki
             }
             clvRejestryNumeracja.EndUpdate();
             // Selecting only after EndUpdate raises SelectedItemsChanged, which fills the document
-            // list for that register. If no register matches, nothing is selected and the document
-            // list is not refilled.
+            // list for that register. If no register matches (the selected one was deleted),
+            // nothing is selected and the document list is emptied.
             if (AktualnyRejestr != null) AktualnyRejestr.Selected = true;
+            else clvNumeracjaDok.Items.Clear();
         }
 
         private void WypelnijDane(int numer_rejestru)

@@ -87,15 +87,18 @@ namespace SelroTro.Slowniki.Tests
         public void NazwaInnejAdnotacjiNieZostajeZapisana()
         {
             FmAdnotacje fm = Otworz();
+            DialogResult wynik = DialogResult.None;
 
             Pomoc.Odpowiedz<FmEdycjaAdnotacje>(d =>
             {
                 Pomoc.Pole<TextBox>(d, "edNazwa").Text = "Euro";
                 Pomoc.OdpowiedzKomunikaty(DialogResult.OK);
                 Pomoc.Kliknij(d, "btZapisz");
+                wynik = d.DialogResult;
             });
             Pomoc.Kliknij(fm, "btDodaj");
             Assert.Equal("Adnotacja o takiej nazwie już istnieje.", Pomoc.Komunikaty.Single());
+            Assert.Equal(DialogResult.Abort, wynik);
             Assert.Equal(1L, Baza.Wartosc("SELECT count(*) FROM S_ADNOTACJA WHERE nazwa = 'Euro'"));
         }
 

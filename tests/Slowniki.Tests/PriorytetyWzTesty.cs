@@ -77,6 +77,26 @@ namespace SelroTro.Slowniki.Tests
         }
 
         [Fact]
+        public void EdycjaZapisujeWpisanyTekstDoEdytowanegoPoziomu()
+        {
+            FmPriorytetWzKontrahenta fm = Otworz();
+
+            Zaznacz(fm, "Niski");
+            Pomoc.Kliknij(fm, "btEdytujPriorytet");
+            // No other row can be clicked while a level is edited.
+            Assert.False(Lista(fm).Enabled);
+            Nazwa(fm).Text = "Bardzo niski";
+            Opis(fm).Text = "Do pięciu dni";
+            Pomoc.Kliknij(fm, "btGora");
+            Assert.Equal("Do pięciu dni", Opis(fm).Text);
+            Pomoc.Kliknij(fm, "btZapisz");
+
+            Assert.Equal(new[] { "Pilny", "Bardzo niski", "Zwykły" }, Nazwy(fm));
+            Assert.Equal("Pilny|Tego samego dnia,Bardzo niski|Do pięciu dni,Zwykły|Do dwóch dni",
+                string.Join(",", Baza.Tabela("SELECT nazwa || '|' || opis FROM priorytety_wz ORDER BY kolejnosc").Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
+        }
+
+        [Fact]
         public void PrzesuniecieWGoreIWDolZapisujeKolejnosc()
         {
             FmPriorytetWzKontrahenta fm = Otworz();

@@ -93,6 +93,8 @@ namespace SelroTro.Slowniki.Tests
             Assert.Equal("Czy usunąć wybrany rejestr numeracji?", Pomoc.Komunikaty.Single());
             Assert.Equal(new[] { "Domyślny", "1" }, Kolumna(Rejestry(fm), 0));
             Assert.Equal(0L, Baza.Wartosc("SELECT count(*) FROM numeracja_dokumentow WHERE num_id = 2"));
+            // The deleted register's documents are no longer shown for editing.
+            Assert.Empty(Dokumenty(fm).Items);
         }
 
         [Fact]
