@@ -98,7 +98,7 @@ namespace SelroTro.Slowniki
                         // routes keep theirs.
                         obj.List.Where(p => p.tr_id == Trasa.IdTrasy)
                             .ToList()
-                            .ForEach(x => x.symbol_trasy = edSymbol.Text); // zmień symbol TYLKO dla tej trasy
+                            .ForEach(x => x.symbol_trasy = edSymbol.Text.Trim()); // zmień symbol TYLKO dla tej trasy
 
                         string trasaKod = dialog.ZwrocTrasaKod(obj.List);
 
@@ -122,7 +122,7 @@ namespace SelroTro.Slowniki
             }
 
             // Replaced only after the loop, which still needed the old IdTrasy.
-            Trasa = new CLTrasa(edSymbol.Text, edNazwa.Text, edOpis.Text, edPriorytet.Text,edPrzewoznik.Text, cbKosztTransportu.Checked?"T":"N");
+            Trasa = new CLTrasa(edSymbol.Text.Trim(), edNazwa.Text, edOpis.Text, edPriorytet.Text,edPrzewoznik.Text, cbKosztTransportu.Checked?"T":"N");
             this.DialogResult = DialogResult.OK;
 
         }

@@ -131,7 +131,8 @@ namespace SelroTro.Slowniki
 
             // The array is matched to the FmDaneMagazynowe constructor by position, so its order
             // and types must stay in step with it.
-            CLModuly.ListaModulow["Artykuly"].CreateInstance<Form>("FmDaneMagazynowe", new object[] { article, article.Magazyny[article.NrMagazynu], CLOgolne.AktualnieWybranaFilia, CLArtykul.Tryb.Szybki }).ShowDialog();
+            using (Form fm = CLModuly.ListaModulow["Artykuly"].CreateInstance<Form>("FmDaneMagazynowe", new object[] { article, article.Magazyny[article.NrMagazynu], CLOgolne.AktualnieWybranaFilia, CLArtykul.Tryb.Szybki }))
+                fm.ShowDialog();
 
             // This runs after the modal editor closes, so the list reflects what was saved there.
             UpdateTable();

@@ -47,6 +47,8 @@ namespace SelroTro.Slowniki
         {
             FillList(_lokalizacje, tvLokalizacje);
             tvLokalizacje.Sort(0, SortOrder.Ascending, false);
+            _nameFilterAscending = true;
+            _artFilterAscending = false;
         }
         /// <summary>
         /// Rebuilds the grid from itemsList, and each row keeps its source object in Tag. Returns
