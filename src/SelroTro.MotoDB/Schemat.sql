@@ -19,7 +19,7 @@ INSERT INTO waluty (nr_waluty, symbol, panstwo, aktywna, domyslna) VALUES (1, 'P
 CREATE TABLE kontrahenci (kontr_id INTEGER PRIMARY KEY, skrot TEXT NOT NULL DEFAULT '', trasa_kod TEXT NOT NULL DEFAULT '');
 CREATE TABLE rotacje (nr_rotacji INTEGER PRIMARY KEY, nazwa TEXT NOT NULL);
 
--- #3 units of measure, VAT rates, payment methods
+-- Units of measure, VAT rates, payment methods
 CREATE TABLE jednostki_miary (nr_jm INTEGER PRIMARY KEY, nazwa TEXT NOT NULL UNIQUE,
   domyslna TEXT NOT NULL DEFAULT 'N', aktywna TEXT NOT NULL DEFAULT 'T');
 CREATE TABLE stawki_vat (nr_stawki_vat INTEGER PRIMARY KEY, oznaczenie TEXT NOT NULL UNIQUE, procent_vat INTEGER NOT NULL,
@@ -29,13 +29,13 @@ CREATE TABLE sposoby_platnosci (nr_sposobu_platnosci INTEGER PRIMARY KEY, nazwa 
   faktura TEXT NOT NULL DEFAULT 'N', paragon TEXT NOT NULL DEFAULT 'N', korekta_fa TEXT NOT NULL DEFAULT 'N',
   korekta_pg TEXT NOT NULL DEFAULT 'N', odblokowany_gotowka TEXT NOT NULL DEFAULT 'N', zadluzajacy TEXT NOT NULL DEFAULT 'N',
   odroczenie INTEGER NOT NULL DEFAULT 0, rozliczenia TEXT NOT NULL DEFAULT 'D', natychmiastowy TEXT NOT NULL DEFAULT 'N');
--- #4 exchange-rate tables
+-- Exchange-rate tables
 -- Rate tables of the kinds 'K' (NBP), 'B' (export) and 'P' (retail), and their rates per currency.
 CREATE TABLE tabele_kursow (id_tabeli INTEGER PRIMARY KEY, numer TEXT NOT NULL, rodzaj TEXT NOT NULL,
   data_obowiazywania DATE NOT NULL, data_publikacji DATE NOT NULL, UNIQUE (rodzaj, numer));
 CREATE TABLE kursy_walut (id_tabeli INTEGER NOT NULL, nr_waluty INTEGER NOT NULL, kurs NUMERIC NOT NULL,
   PRIMARY KEY (id_tabeli, nr_waluty));
--- #9 discount groups: the groups with their sub-groups and the price intervals of each sub-group and
+-- Discount groups: the groups with their sub-groups and the price intervals of each sub-group and
 -- rotation (the tree of price shaping), the discount profiles (marker K customer, D retail), the plain
 -- value of each group in each profile, and the tree positions with their value in each profile.
 CREATE TABLE grupy_rabatowe (nr_grupy_rabatowej INTEGER PRIMARY KEY, nazwa TEXT NOT NULL UNIQUE, czy_nowa TEXT NOT NULL DEFAULT 'N');
@@ -53,7 +53,7 @@ CREATE TABLE pozycje_rabatowe_wartosci (nr_grupy_rabatowej INTEGER NOT NULL, nr_
   nr_przedzialu INTEGER NOT NULL, nr_profilu INTEGER NOT NULL, wartosc DOUBLE NOT NULL,
   PRIMARY KEY (nr_grupy_rabatowej, nr_podgrupy, nr_rotacji, nr_przedzialu, nr_profilu));
 INSERT INTO konfiguracja (klucz, wartosc) VALUES ('KsztaltowanieCenyRabat', 'T'), ('MarzaNarzut', '0');
--- #5 Trasy i dostawy
+-- Trasy i dostawy
 -- Routes, deliveries (days as a bit mask, Monday 1 to Saturday 32), the customers' delivery links
 -- (customer, delivery, route, days) and the route-and-delivery templates.
 CREATE TABLE trasy (tr_id INTEGER PRIMARY KEY, symbol TEXT NOT NULL UNIQUE, nazwa TEXT NOT NULL DEFAULT '',
@@ -65,7 +65,7 @@ CREATE TABLE kontrahenci_dostawy (kontr_id INTEGER NOT NULL, dost_id INTEGER NOT
   dzien INTEGER NOT NULL DEFAULT 0, PRIMARY KEY (kontr_id, dost_id, tr_id));
 CREATE TABLE szablony_tras_dostaw (szablon_id INTEGER PRIMARY KEY, nazwa TEXT NOT NULL UNIQUE CHECK (nazwa <> ''), tr_id INTEGER NOT NULL,
   dost_id INTEGER NOT NULL, dzien INTEGER NOT NULL DEFAULT 0);
--- #7 Document notes, postal codes (PNA) and WZ priorities
+-- Document notes, postal codes (PNA) and WZ priorities
 -- Notes that documents may carry; flags are 'T'/'N', nr_waluty 0 and kontr_id 0 mean any currency and
 -- any customer. The two split-payment notes are the program's own (systemowa 'T'): the editor knows them
 -- by these exact names, and nothing else creates them.
@@ -88,7 +88,7 @@ CREATE TABLE pna (pna_id INTEGER PRIMARY KEY, pna TEXT NOT NULL CHECK (pna <> ''
 CREATE TABLE priorytety_wz (priorytet_id INTEGER PRIMARY KEY, nazwa TEXT NOT NULL, opis TEXT NOT NULL DEFAULT '',
   kolejnosc INTEGER NOT NULL DEFAULT 0);
 ALTER TABLE kontrahenci ADD COLUMN priorytet_wz_id INTEGER REFERENCES priorytety_wz (priorytet_id);
--- #10 Warehouses with zero-stock locations, rotations, cash registers and GTU codes
+-- Warehouses with zero-stock locations, rotations, cash registers and GTU codes
 -- Warehouses and their locations; articles, with their data in each warehouse (the default location)
 -- and their stock on each location; cash registers, each of a branch (filie.nr_filii); GTU codes.
 CREATE TABLE magazyny (nr_magazynu INTEGER PRIMARY KEY, nazwa TEXT NOT NULL);
@@ -101,7 +101,7 @@ CREATE TABLE artykuly_lokalizacje (nr_artykulu INTEGER NOT NULL, nr_lokalizacji 
   PRIMARY KEY (nr_artykulu, nr_lokalizacji));
 CREATE TABLE kasy (nr_kasy INTEGER PRIMARY KEY, nazwa TEXT NOT NULL, nr_filii INTEGER NOT NULL CHECK (nr_filii > 0));
 CREATE TABLE kody_gtu (nr_kodu INTEGER PRIMARY KEY, kod TEXT NOT NULL UNIQUE, opis TEXT NOT NULL DEFAULT '');
--- #8 Faktorzy, atrybuty i kategorie artykułów, znaczniki kolorów
+-- Faktorzy, atrybuty i kategorie artykułów, znaczniki kolorów
 CREATE TABLE faktorzy (nr_faktora INTEGER PRIMARY KEY, nazwa TEXT NOT NULL UNIQUE, uwagi TEXT NOT NULL DEFAULT '',
   aktywny TEXT NOT NULL DEFAULT 'T', zewnetrzny TEXT NOT NULL DEFAULT 'N');
 CREATE TABLE atrybuty (nr_atrybutu INTEGER PRIMARY KEY, nazwa TEXT NOT NULL);
@@ -113,7 +113,7 @@ CREATE TABLE znaczniki_kolorow (rodzaj TEXT NOT NULL, nr_koloru INTEGER NOT NULL
 INSERT INTO znaczniki_kolorow (rodzaj, nr_koloru, kolor) VALUES
   ('A', 1, '#E53935'), ('A', 2, '#FB8C00'), ('A', 3, '#FDD835'), ('A', 4, '#43A047'), ('A', 5, '#1E88E5'), ('A', 6, '#8E24AA'),
   ('K', 1, '#E53935'), ('K', 2, '#FB8C00'), ('K', 3, '#FDD835'), ('K', 4, '#43A047'), ('K', 5, '#1E88E5'), ('K', 6, '#8E24AA');
--- #6 Numbering registers, supplier prefixes and branches
+-- Numbering registers, supplier prefixes and branches
 -- Kinds of documents; each numbering register holds one row for every kind.
 CREATE TABLE rodzaje_dokumentow (rodzaj_dok TEXT PRIMARY KEY, nazwa TEXT NOT NULL);
 INSERT INTO rodzaje_dokumentow (rodzaj_dok, nazwa) VALUES
