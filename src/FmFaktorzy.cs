@@ -18,7 +18,7 @@ namespace SelroTro
 		/// backend write succeeded, the factor cache is refreshed once when the form closes.
 		/// </summary>
 		public class FmFaktorzy
-			: System.Windows.Forms.Form
+			: Form
 		{
 			private CLKomunikaty Teksty = new CLKomunikaty();
 			private CLAkcja anDodaj;
@@ -33,7 +33,7 @@ namespace SelroTro
 			/// Null after each load. On Add it holds the entry whose name was rejected, so the
 			/// reopened dialog starts from it.
 			/// </summary>
-			private SelroTro.ObiektyDanych.CLFaktor faktor;
+			private CLFaktor faktor;
 			/// <summary>
 			/// Set only after a successful backend write. Closing reads it to decide whether to
 			/// refresh the cache.
@@ -57,9 +57,9 @@ namespace SelroTro
 			{
 				this.InitializeComponent();
 				this.Text = Teksty.ZwrocTekst(305);
-				this.anDodaj = this.ActionList.Dodaj("anDodaj", null, null, this.btDodaj, SelroTro.Ogolne.ProfiResource.Dodaj, SelroTro.Ogolne.ProfiResource.Dodaj, "ALL");
+				this.anDodaj = this.ActionList.Dodaj("anDodaj", null, null, this.btDodaj, ProfiResource.Dodaj, ProfiResource.Dodaj, "ALL");
 				this.anEdytuj = this.ActionList.Dodaj("anEdytuj", null, null, this.btEdytuj, Teksty.ZwrocTekst(252), Teksty.ZwrocTekst(252), "ALL");
-				this.anUsun = this.ActionList.Dodaj("anUsun", null, null, this.btUsun, SelroTro.Ogolne.ProfiResource.Usun, SelroTro.Ogolne.ProfiResource.Usun, "ALL");
+				this.anUsun = this.ActionList.Dodaj("anUsun", null, null, this.btUsun, ProfiResource.Usun, ProfiResource.Usun, "ALL");
 				this.tvFaktor.Columns.Add(Teksty.ZwrocTekst(271), 350, ContentAlignment.MiddleLeft);
 				this.tvFaktor.Columns.Add(Teksty.ZwrocTekst(148), 90, ContentAlignment.MiddleCenter);
 				this.tvFaktor.Columns.Add(Teksty.ZwrocTekst(272), 90, ContentAlignment.MiddleCenter);
@@ -78,7 +78,7 @@ namespace SelroTro
 					// Each record is a '|'-separated string, and CLFaktor takes the parts as they
 					// come.
 					string[] info = dane.Split('|');
-					this.faktor = new SelroTro.ObiektyDanych.CLFaktor(info);
+					this.faktor = new CLFaktor(info);
 					ContainerListViewItem item = new ContainerListViewItem();
 					item.Tag = this.faktor;
 					item.Id = this.faktor.NrFaktora;
@@ -121,13 +121,13 @@ namespace SelroTro
 			{
 				// Notes come with bare \n line breaks, and the multiline TextBox needs \r\n to
 				// break lines.
-				this.edUwagi.Text = ((SelroTro.ObiektyDanych.CLFaktor)this.tvFaktor.SelectedItems[0].Tag).Uwagi.Replace('\n'.ToString(), "\r\n");
+				this.edUwagi.Text = ((CLFaktor)this.tvFaktor.SelectedItems[0].Tag).Uwagi.Replace('\n'.ToString(), "\r\n");
 			}
 
-			private void btDodaj_Click(System.Object sender, System.EventArgs e)
+			private void btDodaj_Click(object sender, EventArgs e)
 			{
 				FmEdycjaFaktorzy edycja = new FmEdycjaFaktorzy(this.faktor);
-				if (edycja.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+				if (edycja.ShowDialog() == DialogResult.OK)
 				{
 					// If the name is a duplicate and the user answers Yes, the dialog reopens with
 					// the entry through recursion. A No discards the entry. Every level reloads
@@ -135,10 +135,10 @@ namespace SelroTro
 					if (this.listaFaktor.Contains(edycja.nfaktor.Nazwa))
 					{
 						CLKomunikaty lang = new CLKomunikaty();
-						if (lang.Pytanie(lang.ZwrocTekst(273).Replace("{0}", edycja.nfaktor.Nazwa)) == System.Windows.Forms.DialogResult.Yes)
+						if (lang.Pytanie(lang.ZwrocTekst(273).Replace("{0}", edycja.nfaktor.Nazwa)) == DialogResult.Yes)
 						{
 							this.faktor = edycja.nfaktor;
-							this.btDodaj_Click(this, System.EventArgs.Empty);
+							this.btDodaj_Click(this, EventArgs.Empty);
 						}
 					}
 					else
@@ -149,27 +149,27 @@ namespace SelroTro
 				}
 			}
 
-			private void btEdytuj_Click(System.Object sender, System.EventArgs e)
+			private void btEdytuj_Click(object sender, EventArgs e)
 			{
-				FmEdycjaFaktorzy edycja = new FmEdycjaFaktorzy(((SelroTro.ObiektyDanych.CLFaktor)this.tvFaktor.SelectedItems[0].Tag));
-				if (edycja.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+				FmEdycjaFaktorzy edycja = new FmEdycjaFaktorzy(((CLFaktor)this.tvFaktor.SelectedItems[0].Tag));
+				if (edycja.ShowDialog() == DialogResult.OK)
 				{
 					this.EdytujFaktora(edycja.nfaktor);
 					this.WczytajDane();
 				}
 			}
 
-			private void btUsun_Click(System.Object sender, System.EventArgs e)
+			private void btUsun_Click(object sender, EventArgs e)
 			{
 				CLKomunikaty lang = new CLKomunikaty();
-				if (lang.Pytanie(lang.ZwrocTekst(274).Replace("{0}", this.tvFaktor.SelectedItems[0].Text)) == System.Windows.Forms.DialogResult.Yes)
+				if (lang.Pytanie(lang.ZwrocTekst(274).Replace("{0}", this.tvFaktor.SelectedItems[0].Text)) == DialogResult.Yes)
 				{
-					this.UsunFaktora(((SelroTro.ObiektyDanych.CLFaktor)this.tvFaktor.SelectedItems[0].Tag));
+					this.UsunFaktora(((CLFaktor)this.tvFaktor.SelectedItems[0].Tag));
 					this.WczytajDane();
 				}
 			}
 
-			private void EdytujFaktora(SelroTro.ObiektyDanych.CLFaktor Faktor)
+			private void EdytujFaktora(CLFaktor Faktor)
 			{
 				ZWSlowniki backend = new ZWSlowniki();
 				CLKomunikaty lang = new CLKomunikaty();
@@ -184,7 +184,7 @@ namespace SelroTro
 				this.zedytowany = true;
 			}
 
-			private void ZapiszFaktora(SelroTro.ObiektyDanych.CLFaktor Faktor)
+			private void ZapiszFaktora(CLFaktor Faktor)
 			{
 				ZWSlowniki backend = new ZWSlowniki();
 				CLKomunikaty lang = new CLKomunikaty();
@@ -196,7 +196,7 @@ namespace SelroTro
 				this.zedytowany = true;
 			}
 
-			private void UsunFaktora(SelroTro.ObiektyDanych.CLFaktor Faktor)
+			private void UsunFaktora(CLFaktor Faktor)
 			{
 				ZWSlowniki backend = new ZWSlowniki();
 				CLKomunikaty lang = new CLKomunikaty();
@@ -208,34 +208,34 @@ namespace SelroTro
 				this.zedytowany = true;
 			}
 
-			private void FmFaktorzy_FormClosed(System.Object sender, System.Windows.Forms.FormClosedEventArgs e)
+			private void FmFaktorzy_FormClosed(object sender, FormClosedEventArgs e)
 			{
 				if (this.zedytowany)
 				{
 					// The cache is refreshed once here rather than after each change.
-					SelroTro.ObiektyDanych.Faktor.OdswiezFaktorow();
+					Faktor.OdswiezFaktorow();
 				}
 			}
 
-			private void FmFaktorzy_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+			private void FmFaktorzy_KeyDown(object sender, KeyEventArgs e)
 			{
 				// KeyPreview is on, so these shortcuts reach the form before the list. Each
 				// shortcut obeys its action's Enabled state.
-				if (e.KeyCode == System.Windows.Forms.Keys.Return && this.anEdytuj.Enabled)
+				if (e.KeyCode == Keys.Return && this.anEdytuj.Enabled)
 				{
 					this.btEdytuj_Click(this, EventArgs.Empty);
 				}
-				if (e.KeyCode == System.Windows.Forms.Keys.Delete && this.anUsun.Enabled)
+				if (e.KeyCode == Keys.Delete && this.anUsun.Enabled)
 				{
 					this.btUsun_Click(this, EventArgs.Empty);
 				}
-				if (e.KeyCode == System.Windows.Forms.Keys.Insert && this.anDodaj.Enabled)
+				if (e.KeyCode == Keys.Insert && this.anDodaj.Enabled)
 				{
 					this.btDodaj_Click(this, EventArgs.Empty);
 				}
 				// Escape clears an active filter first. Only a second Escape with an empty filter
 				// closes the form.
-				if (e.KeyCode == System.Windows.Forms.Keys.Escape)
+				if (e.KeyCode == Keys.Escape)
 				{
 					if (this.filterTextBox1.Text.Length > 0)
 					{
