@@ -131,7 +131,7 @@ namespace SelroTro
 
 			private void dvRowToEdit_CellEndEdit(object sender, DataGridViewCellEventArgs e)
 			{
-				var profileId = ((object)_headers[e.ColumnIndex].Tag).ToInt();
+				var profileId = _headers[e.ColumnIndex].Tag.ToInt();
 				// Input that does not parse is shown as 0.00 and nothing is recorded for it.
 				if (!ValidateInput(Convert.ToString(dvRowToEdit.Rows[e.RowIndex].Cells[e.ColumnIndex].Value)))
 				{

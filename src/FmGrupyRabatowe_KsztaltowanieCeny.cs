@@ -226,10 +226,10 @@ namespace SelroTro.Slowniki
             // loaded into tvRabaty.
             if (!IsSynchronized)
             {
-                var handler = new SelroTro.MotoDB.Slowniki.GrupyRabatowe.DictionaryDiscoutGroupHandler(new SimpleConnectionHandler());
-                var source = new SelroTro.MotoDB.Slowniki.GrupyRabatowe.DictionaryDiscoutGroupSource(new SimpleConnectionHandler());
+                var handler = new DictionaryDiscoutGroupHandler(new SimpleConnectionHandler());
+                var source = new DictionaryDiscoutGroupSource(new SimpleConnectionHandler());
 
-                var dictionary = new Slowniki.DiscoutGroups.DictionarySynchronization(handler, source);
+                var dictionary = new DictionarySynchronization(handler, source);
                 dictionary.FinishSynchronization(ref tvRabaty);
             }
         }

@@ -83,7 +83,7 @@ namespace SelroTro.Slowniki.Helpers
 
         private static void SaveInExternalStorage(IConnectionHandler conn, List<DiscoutGroupsUnit> positions)
         {
-            var service = new SelroTro.Zwrotnica.ZWSlowniki();
+            var service = new ZWSlowniki();
             service.ZapiszRabatyDoProfilu_ksztaltowanieCeny(positions, conn);
         }
 

@@ -10,7 +10,7 @@ namespace SelroTro.Slowniki.Helpers
     /// </summary>
     public static class ExportExtension 
     {
-        public static IDictionary<string, DiscoutGroupsUnit> SelectPosition(this SelroTro.Komponenty.TreeList.ContainerListView clv)
+        public static IDictionary<string, DiscoutGroupsUnit> SelectPosition(this ContainerListView clv)
         {
             Dictionary<string, DiscoutGroupsUnit> result = new Dictionary<string, DiscoutGroupsUnit> ();
             foreach (ContainerListViewItem item in clv.Items) {
@@ -25,9 +25,9 @@ namespace SelroTro.Slowniki.Helpers
         private static void ForeachTreeRecursive(ContainerListViewItem it, ref Dictionary<string, DiscoutGroupsUnit> result, string addPrevious=null)
         {
             if (!string.IsNullOrEmpty(addPrevious)) {
-                result.Add(addPrevious + ">" + it.Text, (DiscoutGroupsUnit)(object)it.Tag);
+                result.Add(addPrevious + ">" + it.Text, (DiscoutGroupsUnit)it.Tag);
             } else {
-                result.Add(it.Text, (DiscoutGroupsUnit)(object)it.Tag);
+                result.Add(it.Text, (DiscoutGroupsUnit)it.Tag);
             }
             if (it.Items.Count > 0) {
                 // The entry just added is this item's own path, so it becomes the prefix for its
