@@ -28,9 +28,9 @@ namespace SelroTro.Slowniki.DiscoutGroups
         /// </summary>
         public void FinishSynchronization(ref ContainerListView clv)
         {
-            var ctv = Units(clv);
+            var units = Units(clv);
             _dictionarySource.RemoveAllPositions();
-            ctv.ForEach(f => _dictionaryHandler.SaveNew(f));
+            units.ForEach(f => _dictionaryHandler.SaveNew(f));
         }
 
         public List<DiscoutGroupsUnit> Units(ContainerListView ctv)

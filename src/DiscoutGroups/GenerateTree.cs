@@ -115,14 +115,12 @@ namespace SelroTro.Slowniki.DiscoutGroups
         /// </summary>
         private DiscoutGroupsUnit GetParentValue(ITreeNode node)
         {
-            DiscoutGroupsUnit result = null;
             DiscountGroup group = node as DiscountGroup;
             if (group != null)
             {
                 return DictionaryDiscoutGroup.GetDiscoutGroupsUnit(_source).FirstOrDefault(f => f.Position.DiscoutGroupId == group.ID);
             }
-            result = GetParentValue(node.Parent);
-            return result;
+            return GetParentValue(node.Parent);
         }
 
         private string GetPriceIntervalName(ITreeNode node)

@@ -10,10 +10,10 @@ internal class ModifiedDataGridView : DataGridView
     {
         if (e.KeyCode == Keys.Return)
         {
-            int rLast = this.CurrentRow?.Index ?? -1;
-            if (rLast >= 0)
+            int rowIndex = this.CurrentRow?.Index ?? -1;
+            if (rowIndex >= 0)
             {
-                this.CurrentCell = this.Rows[rLast].Cells[0];
+                this.CurrentCell = this.Rows[rowIndex].Cells[0];
             }
         }
         base.OnKeyUp(e);
@@ -21,9 +21,8 @@ internal class ModifiedDataGridView : DataGridView
 
     protected override bool ProcessDialogKey(Keys keyData)
     {
-        var keyCode = keyData;
         // Enter re-selects the current cell and is consumed, so the grid does not move down a row.
-        if (keyCode == Keys.Return && this.CurrentCell != null)
+        if (keyData == Keys.Return && this.CurrentCell != null)
         {
             int columnIndex = this.CurrentCell.ColumnIndex;
             int rowIndex = this.CurrentCell.RowIndex;
