@@ -39,14 +39,14 @@ namespace SelroTro.Slowniki
             tvLokalizacje.Columns.Clear();
             tvLokalizacje.Columns.Add("Lokalizacja", 100);
             tvLokalizacje.Columns.Add("Ilość artykułów zerowych", 200);
-            tvLokalizacje.Columns[0].SortDataType = SortDataType.String;
+            tvLokalizacje.Columns[(int)KolumnyLokalizacji.Nazwa].SortDataType = SortDataType.String;
             // Counts compare as integers, so 9 sorts before 10.
-            tvLokalizacje.Columns[1].SortDataType = SortDataType.Int;
+            tvLokalizacje.Columns[(int)KolumnyLokalizacji.ArtZerowe].SortDataType = SortDataType.Int;
         }
         private void WypelnijListe()
         {
             FillList(_lokalizacje, tvLokalizacje);
-            tvLokalizacje.Sort(0, SortOrder.Ascending, false);
+            tvLokalizacje.Sort((int)KolumnyLokalizacji.Nazwa, SortOrder.Ascending, false);
             _nameFilterAscending = true;
             _artFilterAscending = false;
         }
@@ -70,8 +70,8 @@ namespace SelroTro.Slowniki
         }
         private void AddItemToList(LokalizacjeZArtZerowymi fullItems, ContainerListViewItem lvi)
         {
-            lvi.SubItems[0].Text = fullItems.LocalisationName;
-            lvi.SubItems[1].Text = fullItems.NumberOfZeroArticles.ToString();
+            lvi.SubItems[(int)KolumnyLokalizacji.Nazwa].Text = fullItems.LocalisationName;
+            lvi.SubItems[(int)KolumnyLokalizacji.ArtZerowe].Text = fullItems.NumberOfZeroArticles.ToString();
             lvi.Tag = fullItems;
         }
         private void Odswiez()
@@ -161,7 +161,7 @@ namespace SelroTro.Slowniki
         }
         private void rtbFilter_TextChanged(object sender, EventArgs e)
         {
-            tvLokalizacje.SetFilter(0, rtbFilter.Text, true);
+            tvLokalizacje.SetFilter((int)KolumnyLokalizacji.Nazwa, rtbFilter.Text, true);
         }
         private void rtbFilter_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -180,16 +180,16 @@ namespace SelroTro.Slowniki
         {
             // Clicking one column resets the other column's flag to false, so the next click on
             // that other column sorts it ascending.
-            if (e.ColumnHeader.Index == 0)
+            if (e.ColumnHeader.Index == (int)KolumnyLokalizacji.Nazwa)
             {
                 if (_nameFilterAscending)
                 {
-                    tvLokalizacje.Sort(0, SortOrder.Descending, true);
+                    tvLokalizacje.Sort((int)KolumnyLokalizacji.Nazwa, SortOrder.Descending, true);
                     _nameFilterAscending = false;
                 }
                 else
                 {
-                    tvLokalizacje.Sort(0, SortOrder.Ascending, true);
+                    tvLokalizacje.Sort((int)KolumnyLokalizacji.Nazwa, SortOrder.Ascending, true);
                     _nameFilterAscending = true;
                 }
                 _artFilterAscending = false;
@@ -198,12 +198,12 @@ namespace SelroTro.Slowniki
             {
                 if (_artFilterAscending)
                 {
-                    tvLokalizacje.Sort(1, SortOrder.Descending, true);
+                    tvLokalizacje.Sort((int)KolumnyLokalizacji.ArtZerowe, SortOrder.Descending, true);
                     _artFilterAscending = false;
                 }
                 else
                 {
-                    tvLokalizacje.Sort(1, SortOrder.Ascending, true);
+                    tvLokalizacje.Sort((int)KolumnyLokalizacji.ArtZerowe, SortOrder.Ascending, true);
                     _artFilterAscending = true;
                 }
                 _nameFilterAscending = false;
