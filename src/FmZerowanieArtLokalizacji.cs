@@ -16,11 +16,11 @@ namespace SelroTro.Slowniki
         /// Starts true because the list is first shown sorted ascending by name, so the first click
         /// on the name column sorts descending.
         /// </summary>
-        private bool _nameFilterAscending = true;
+        private bool _nameSortAscending = true;
         /// <summary>
         /// Starts false so the first click on the count column sorts ascending.
         /// </summary>
-        private bool _artFilterAscending = false;
+        private bool _artSortAscending = false;
         public FmZerowanieArtLokalizacji(int nrMagazynu)
         {
             InitializeComponent();
@@ -47,8 +47,8 @@ namespace SelroTro.Slowniki
         {
             FillList(_lokalizacje, tvLokalizacje);
             tvLokalizacje.Sort((int)KolumnyLokalizacji.Nazwa, SortOrder.Ascending, false);
-            _nameFilterAscending = true;
-            _artFilterAscending = false;
+            _nameSortAscending = true;
+            _artSortAscending = false;
         }
         /// <summary>
         /// Rebuilds the grid from itemsList, and each row keeps its source object in Tag. Returns
@@ -107,7 +107,7 @@ namespace SelroTro.Slowniki
             try
             {
                 // Ids come from the Tag each row got in AddItemToList.
-                List<int> localisationIdList = tvLokalizacje.CheckedItems.Select(x => x.Tag as LokalizacjeZArtZerowymi).ToList().Select(y => y.LocalisationID).ToList();
+                List<int> localisationIdList = tvLokalizacje.CheckedItems.Select(x => x.Tag as LokalizacjeZArtZerowymi).Select(y => y.LocalisationID).ToList();
                 if (localisationIdList.Count < 1)
                 {
                     ShowConfirmationWindow("Nie wybrano żadnej lokalizacji");
@@ -182,31 +182,31 @@ namespace SelroTro.Slowniki
             // that other column sorts it ascending.
             if (e.ColumnHeader.Index == (int)KolumnyLokalizacji.Nazwa)
             {
-                if (_nameFilterAscending)
+                if (_nameSortAscending)
                 {
                     tvLokalizacje.Sort((int)KolumnyLokalizacji.Nazwa, SortOrder.Descending, true);
-                    _nameFilterAscending = false;
+                    _nameSortAscending = false;
                 }
                 else
                 {
                     tvLokalizacje.Sort((int)KolumnyLokalizacji.Nazwa, SortOrder.Ascending, true);
-                    _nameFilterAscending = true;
+                    _nameSortAscending = true;
                 }
-                _artFilterAscending = false;
+                _artSortAscending = false;
             }
             else
             {
-                if (_artFilterAscending)
+                if (_artSortAscending)
                 {
                     tvLokalizacje.Sort((int)KolumnyLokalizacji.ArtZerowe, SortOrder.Descending, true);
-                    _artFilterAscending = false;
+                    _artSortAscending = false;
                 }
                 else
                 {
                     tvLokalizacje.Sort((int)KolumnyLokalizacji.ArtZerowe, SortOrder.Ascending, true);
-                    _artFilterAscending = true;
+                    _artSortAscending = true;
                 }
-                _nameFilterAscending = false;
+                _nameSortAscending = false;
             }
 
         }
