@@ -46,7 +46,7 @@ namespace SelroTro.Slowniki
             this.btAnuluj.TabIndex = 46;
             this.btAnuluj.Text = "Anuluj";
             this.btAnuluj.UseVisualStyleBackColor = true;
-            this.btAnuluj.Click += new System.EventHandler(this.btAnulujZmianyLokalizacji_Click);
+            this.btAnuluj.Click += new System.EventHandler(this.btAnuluj_Click);
             // 
             // btZapisz
             // 

@@ -46,8 +46,8 @@ namespace SelroTro.Slowniki
         {
             Text = Teksty.ZwrocTekst(2193);
 
-            clvPriorytety.Columns[0].Text = ProfiResource.Nazwa;
-            clvPriorytety.Columns[1].Text = Teksty.ZwrocTekst(2161);
+            clvPriorytety.Columns[(int)PriorytetyKolumny.Nazwa].Text = ProfiResource.Nazwa;
+            clvPriorytety.Columns[(int)PriorytetyKolumny.Opis].Text = Teksty.ZwrocTekst(2161);
 
             btNowyPriorytet.Text = ProfiResource.Dodaj;
             btEdytujPriorytet.Text = Teksty.ZwrocTekst(252);
@@ -123,7 +123,7 @@ namespace SelroTro.Slowniki
         /// <summary>
         /// Only returns to browse mode. Edited text reaches the level object only in Zapisz.
         /// </summary>
-        private void btAnulujZmianyLokalizacji_Click(object sender, EventArgs e)
+        private void btAnuluj_Click(object sender, EventArgs e)
         {
             ZmianaDostepnoscKontrolekPrzegladanie();
         }
