@@ -123,7 +123,7 @@ namespace SelroTro.Slowniki
 
         private void ZbudujWiersz(ref ContainerListViewItem item)
         {
-            CLPna wyplata = (CLPna)item.Tag;
+            CLPna pna = (CLPna)item.Tag;
 
             // Sub-item indices follow the column order. The edit handler updates SubItems 0 to 4
             // by these same positions.
@@ -134,15 +134,15 @@ namespace SelroTro.Slowniki
             ContainerListViewSubItem subItemWojewodztwo = new ContainerListViewSubItem(4);
             ContainerListViewSubItem subItemImport = new ContainerListViewSubItem(5);
 
-            subItemPna.Text = wyplata.Pna;
-            subItemMiejsowosc.Text = wyplata.Miejscowosc;
-            subItemGmina.Text = wyplata.Gmina;
-            subItemPowiat.Text = wyplata.Powiat;
-            subItemWojewodztwo.Text = wyplata.Wojewodztwo;
+            subItemPna.Text = pna.Pna;
+            subItemMiejsowosc.Text = pna.Miejscowosc;
+            subItemGmina.Text = pna.Gmina;
+            subItemPowiat.Text = pna.Powiat;
+            subItemWojewodztwo.Text = pna.Wojewodztwo;
             CheckBox chkImport = new CheckBox();
             // Imported rows are marked with "T". The checkbox is disabled, so it only displays the
             // flag.
-            chkImport.Checked = wyplata.Import == "T";
+            chkImport.Checked = pna.Import == "T";
             chkImport.Text = string.Empty;
             chkImport.Width = 30;
             chkImport.Enabled = false;
@@ -164,10 +164,10 @@ namespace SelroTro.Slowniki
             }
 
             this.lvPna.BeginUpdate();
-            foreach (CLPna wyplata in lista)
+            foreach (CLPna pna in lista)
             {
                 var listItem = new ContainerListViewItem();
-                listItem.Tag = wyplata;
+                listItem.Tag = pna;
                 this.ZbudujWiersz(ref listItem);
                 this.lvPna.Items.Add(listItem);
             }
@@ -188,10 +188,10 @@ namespace SelroTro.Slowniki
             // keep the page in its returned order above the current rows. This reverses the
             // caller's list in place.
             lista.Reverse();
-            foreach (CLPna wyplata in lista)
+            foreach (CLPna pna in lista)
             {
                 var listItem = new ContainerListViewItem();
-                listItem.Tag = wyplata;
+                listItem.Tag = pna;
                 this.ZbudujWiersz(ref listItem);
                 this.lvPna.Items.Insert(0, listItem);
             }
@@ -249,10 +249,10 @@ namespace SelroTro.Slowniki
                 return;
             }
 
-            CLPna wyplata = (CLPna)lvPna.SelectedItems.First().Tag;
+            CLPna pna = (CLPna)lvPna.SelectedItems.First().Tag;
             // Imported codes cannot be edited or deleted. With no selection the buttons keep their
             // last state.
-            if (wyplata.Import == "T")
+            if (pna.Import == "T")
             {
                 this.btEdytuj.Enabled = false;
                 this.btUsun.Enabled = false;
