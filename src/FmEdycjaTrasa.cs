@@ -70,7 +70,7 @@ namespace SelroTro.Slowniki
                 {
                     // Rows are grouped per customer and kept whole, because the route code is
                     // built from all of a customer's deliveries.
-                    var t = (new ZWTrasyDostawy()).ZwrocDostawyKontrahentowDlaTrasy(Trasa.IdTrasy).AsEnumerable()
+                    var dostawyKontrahentow = (new ZWTrasyDostawy()).ZwrocDostawyKontrahentowDlaTrasy(Trasa.IdTrasy).AsEnumerable()
                         .GroupBy(b => b.Field<int>("kontr_id"))
                         .Select(g => new {
                             KontrId = g.Key,
@@ -88,11 +88,11 @@ namespace SelroTro.Slowniki
                                 }))
                         });
 
-                    ListaUpdate = new List<string>(t.Count());
+                    ListaUpdate = new List<string>(dostawyKontrahentow.Count());
 
                     var dialog = new FmDodajEdytujKontr();
 
-                    foreach (var obj in t)
+                    foreach (var obj in dostawyKontrahentow)
                     {
                         // Only deliveries on this route take the new symbol; the customer's other
                         // routes keep theirs.
