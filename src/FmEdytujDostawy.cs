@@ -19,9 +19,9 @@ namespace SelroTro.Slowniki
         {
             InitializeComponent();
             Teksty = new CLKomunikaty();
-            anZapisz = new SelroTro.ObiektyDanych.CLAkcja("anZapisz", null, btZapisz, 
-                        SelroTro.Ogolne.ProfiResource.Zapisz, 
-                        SelroTro.Ogolne.ProfiResource.Zapisz,
+            anZapisz = new CLAkcja("anZapisz", null, btZapisz, 
+                        ProfiResource.Zapisz, 
+                        ProfiResource.Zapisz,
                         "SDE");
             PrzypiszTekstyDoKontrolek();
             rbWlasna.Checked = true;

@@ -21,8 +21,8 @@ namespace SelroTro.Slowniki
         private CLAkcja anEdytujDost = null;
         private CLAkcja anUsun = null;
         private CLAkcja anUsunDost = null;
-        private ObiektyDanych.CLAkcja anEksportTrasa;
-        private ObiektyDanych.CLAkcja anEksportDostawa;
+        private CLAkcja anEksportTrasa;
+        private CLAkcja anEksportDostawa;
 
         //klasy
         private CLKomunikaty Teksty = null;
