@@ -16,11 +16,11 @@ namespace SelroTro.Slowniki
         /// Starts true because the list is first shown sorted ascending by name, so the first click
         /// on the name column sorts descending.
         /// </summary>
-        private bool _nameFilterAscending = true;
+        private bool _nameSortAscending = true;
         /// <summary>
         /// Starts false so the first click on the count column sorts ascending.
         /// </summary>
-        private bool _artFilterAscending = false;
+        private bool _artSortAscending = false;
         public FmZerowanieArtLokalizacji(int nrMagazynu)
         {
             InitializeComponent();
@@ -39,16 +39,16 @@ namespace SelroTro.Slowniki
             tvLokalizacje.Columns.Clear();
             tvLokalizacje.Columns.Add("Lokalizacja", 100);
             tvLokalizacje.Columns.Add("Ilość artykułów zerowych", 200);
-            tvLokalizacje.Columns[0].SortDataType = SortDataType.String;
+            tvLokalizacje.Columns[(int)KolumnyLokalizacji.Nazwa].SortDataType = SortDataType.String;
             // Counts compare as integers, so 9 sorts before 10.
-            tvLokalizacje.Columns[1].SortDataType = SortDataType.Int;
+            tvLokalizacje.Columns[(int)KolumnyLokalizacji.ArtZerowe].SortDataType = SortDataType.Int;
         }
         private void WypelnijListe()
         {
             FillList(_lokalizacje, tvLokalizacje);
-            tvLokalizacje.Sort(0, SortOrder.Ascending, false);
-            _nameFilterAscending = true;
-            _artFilterAscending = false;
+            tvLokalizacje.Sort((int)KolumnyLokalizacji.Nazwa, SortOrder.Ascending, false);
+            _nameSortAscending = true;
+            _artSortAscending = false;
         }
         /// <summary>
         /// Rebuilds the grid from itemsList, and each row keeps its source object in Tag. Returns
@@ -70,8 +70,8 @@ namespace SelroTro.Slowniki
         }
         private void AddItemToList(LokalizacjeZArtZerowymi fullItems, ContainerListViewItem lvi)
         {
-            lvi.SubItems[0].Text = fullItems.LocalisationName;
-            lvi.SubItems[1].Text = fullItems.NumberOfZeroArticles.ToString();
+            lvi.SubItems[(int)KolumnyLokalizacji.Nazwa].Text = fullItems.LocalisationName;
+            lvi.SubItems[(int)KolumnyLokalizacji.ArtZerowe].Text = fullItems.NumberOfZeroArticles.ToString();
             lvi.Tag = fullItems;
         }
         private void Odswiez()
@@ -107,7 +107,7 @@ namespace SelroTro.Slowniki
             try
             {
                 // Ids come from the Tag each row got in AddItemToList.
-                List<int> localisationIdList = tvLokalizacje.CheckedItems.Select(x => x.Tag as LokalizacjeZArtZerowymi).ToList().Select(y => y.LocalisationID).ToList();
+                List<int> localisationIdList = tvLokalizacje.CheckedItems.Select(x => x.Tag as LokalizacjeZArtZerowymi).Select(y => y.LocalisationID).ToList();
                 if (localisationIdList.Count < 1)
                 {
                     ShowConfirmationWindow("Nie wybrano żadnej lokalizacji");
@@ -161,7 +161,7 @@ namespace SelroTro.Slowniki
         }
         private void rtbFilter_TextChanged(object sender, EventArgs e)
         {
-            tvLokalizacje.SetFilter(0, rtbFilter.Text, true);
+            tvLokalizacje.SetFilter((int)KolumnyLokalizacji.Nazwa, rtbFilter.Text, true);
         }
         private void rtbFilter_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -180,33 +180,33 @@ namespace SelroTro.Slowniki
         {
             // Clicking one column resets the other column's flag to false, so the next click on
             // that other column sorts it ascending.
-            if (e.ColumnHeader.Index == 0)
+            if (e.ColumnHeader.Index == (int)KolumnyLokalizacji.Nazwa)
             {
-                if (_nameFilterAscending)
+                if (_nameSortAscending)
                 {
-                    tvLokalizacje.Sort(0, SortOrder.Descending, true);
-                    _nameFilterAscending = false;
+                    tvLokalizacje.Sort((int)KolumnyLokalizacji.Nazwa, SortOrder.Descending, true);
+                    _nameSortAscending = false;
                 }
                 else
                 {
-                    tvLokalizacje.Sort(0, SortOrder.Ascending, true);
-                    _nameFilterAscending = true;
+                    tvLokalizacje.Sort((int)KolumnyLokalizacji.Nazwa, SortOrder.Ascending, true);
+                    _nameSortAscending = true;
                 }
-                _artFilterAscending = false;
+                _artSortAscending = false;
             }
             else
             {
-                if (_artFilterAscending)
+                if (_artSortAscending)
                 {
-                    tvLokalizacje.Sort(1, SortOrder.Descending, true);
-                    _artFilterAscending = false;
+                    tvLokalizacje.Sort((int)KolumnyLokalizacji.ArtZerowe, SortOrder.Descending, true);
+                    _artSortAscending = false;
                 }
                 else
                 {
-                    tvLokalizacje.Sort(1, SortOrder.Ascending, true);
-                    _artFilterAscending = true;
+                    tvLokalizacje.Sort((int)KolumnyLokalizacji.ArtZerowe, SortOrder.Ascending, true);
+                    _artSortAscending = true;
                 }
-                _nameFilterAscending = false;
+                _nameSortAscending = false;
             }
 
         }
