@@ -45,8 +45,8 @@ namespace SelroTro.Slowniki
                 }
                 else
                 {
-                    CLKomunikaty komunikat22 = new CLKomunikaty();
-                    komunikat22.Blad("Podany atrybut już istnieje!");
+                    CLKomunikaty komunikat = new CLKomunikaty();
+                    komunikat.Blad("Podany atrybut już istnieje!");
                 }
                 // The list is reloaded even after a duplicate is refused, and that reload clears
                 // the selection.
@@ -67,8 +67,8 @@ namespace SelroTro.Slowniki
         private void FillAttributesListBox()
         {
             attributesListBox.Items.Clear();
-            var wsZSlowniki = new ZWSlowniki();
-            AttributesList = wsZSlowniki.GetAllAttributes();
+            var zwSlowniki = new ZWSlowniki();
+            AttributesList = zwSlowniki.GetAllAttributes();
             foreach (var item in AttributesList)
             {
                 attributesListBox.Items.Add(item);
