@@ -55,7 +55,7 @@ namespace SelroTro.Slowniki
 
             ZbudujListe();
             WypelnijListe();
-            tvFilie.Sort(0, SortOrder.Ascending, true);
+            tvFilie.Sort((int)FilieColumnOrder.SKROT, SortOrder.Ascending, true);
 
 
             // Hiding btWybierz also switches double-click and Enter over to editing.
@@ -103,21 +103,21 @@ namespace SelroTro.Slowniki
             foreach (var s_Filia in ps_ListaFilii.Values)
             {
                 p_Wiersz = this.tvFilie.Items.Add(s_Filia.Skrot);
-                p_Wiersz.SubItems[1].Text = s_Filia.Nazwa;
-                p_Wiersz.SubItems[2].Text = s_Filia.UlicaNr;
-                p_Wiersz.SubItems[3].Text = s_Filia.Kod;
-                p_Wiersz.SubItems[4].Text = s_Filia.Miasto;
+                p_Wiersz.SubItems[(int)FilieColumnOrder.NAZWA].Text = s_Filia.Nazwa;
+                p_Wiersz.SubItems[(int)FilieColumnOrder.ULICA].Text = s_Filia.UlicaNr;
+                p_Wiersz.SubItems[(int)FilieColumnOrder.KOD].Text = s_Filia.Kod;
+                p_Wiersz.SubItems[(int)FilieColumnOrder.MIASTO].Text = s_Filia.Miasto;
                 // Index 8 is CENTRALA, set out of sequence. Only "T" marks the head office with
                 // "X"; any other value leaves the cell blank.
-                p_Wiersz.SubItems[8].Text = s_Filia.Centrala == "T" ? "X" : "";
-                p_Wiersz.SubItems[5].Text = s_Filia.Telefon;
-                p_Wiersz.SubItems[6].Text = s_Filia.Email;
-                p_Wiersz.SubItems[7].Text = s_Filia.WWW;
+                p_Wiersz.SubItems[(int)FilieColumnOrder.CENTRALA].Text = s_Filia.Centrala == "T" ? "X" : "";
+                p_Wiersz.SubItems[(int)FilieColumnOrder.TELEFON].Text = s_Filia.Telefon;
+                p_Wiersz.SubItems[(int)FilieColumnOrder.EMAIL].Text = s_Filia.Email;
+                p_Wiersz.SubItems[(int)FilieColumnOrder.WWW].Text = s_Filia.WWW;
                 // KASA and REJESTR_NUM are sorted as INTEGER, so these cells must hold plain
                 // numbers.
-                p_Wiersz.SubItems[9].Text = s_Filia.Kasa_id.ToString();
-                p_Wiersz.SubItems[10].Text = s_Filia.Rejnum_id.ToString();
-                p_Wiersz.SubItems[11].Text = s_Filia.AutomatWz.ToString();
+                p_Wiersz.SubItems[(int)FilieColumnOrder.KASA].Text = s_Filia.Kasa_id.ToString();
+                p_Wiersz.SubItems[(int)FilieColumnOrder.REJESTR_NUM].Text = s_Filia.Rejnum_id.ToString();
+                p_Wiersz.SubItems[(int)FilieColumnOrder.AUTOMAT_WZ].Text = s_Filia.AutomatWz.ToString();
                 // Select, edit and delete all read the branch back from Tag, so every row must
                 // carry one.
                 p_Wiersz.Tag = s_Filia;
