@@ -128,8 +128,7 @@ namespace SelroTro.Slowniki
                     item.Text = tabKursow.NumerTabeli;
                     item.Id = tabKursow.IdTabeli;
                     item.Tag = tabKursow;
-                    ContainerListViewSubItem subItem = item.SubItems[1];
-                    subItem.Text = tabKursow.DataObowiazywania.ToShortDateString();
+                    item.SubItems[1].Text = tabKursow.DataObowiazywania.ToShortDateString();
 
                     // Keeps the NumerLiczTab of the first table returned for each kind. It seeds
                     // the number offered when adding a table.
