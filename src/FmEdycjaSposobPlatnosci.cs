@@ -19,11 +19,11 @@ namespace SelroTro.Slowniki
             //
             obj = _obj;
             this.Text = Teksty.ZwrocTekst(1618);
-            btZapisz.Text = SelroTro.Ogolne.ProfiResource.Zapisz;
-            btAnuluj.Text = SelroTro.Ogolne.ProfiResource.Anuluj;
-            lbNazwa.Text = SelroTro.Ogolne.ProfiResource.Nazwa;
+            btZapisz.Text = ProfiResource.Zapisz;
+            btAnuluj.Text = ProfiResource.Anuluj;
+            lbNazwa.Text = ProfiResource.Nazwa;
             lbOdroczenie.Text = Teksty.ZwrocTekst(1609);
-            lbDni.Text = SelroTro.Ogolne.ProfiResource.Dni;
+            lbDni.Text = ProfiResource.Dni;
             lbRozliczenia.Text = Teksty.ZwrocTekst(465);
             cbFaktura.Text = Teksty.ZwrocTekst(1555);
             cbParagon.Text = Teksty.ZwrocTekst(391);

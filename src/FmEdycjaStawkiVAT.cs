@@ -22,8 +22,8 @@ namespace SelroTro.Slowniki
             lbProcent.Text = Teksty.ZwrocTekst(950);
             lbFiskChar.Text = Teksty.ZwrocTekst(953);
             lbFiskInt.Text = Teksty.ZwrocTekst(954);
-            btZapisz.Text = SelroTro.Ogolne.ProfiResource.Zapisz;
-            btAnuluj.Text = SelroTro.Ogolne.ProfiResource.Anuluj;
+            btZapisz.Text = ProfiResource.Zapisz;
+            btAnuluj.Text = ProfiResource.Anuluj;
             //
             cbAktywna.Checked = _aktywna;
             cbDomyslna.Checked = _domyslna;
